@@ -1,0 +1,120 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace AutoCAD;
+
+/// <summary>
+/// The member order repeats the block-reference interface up to Explode, because the shared entity
+/// slots must line up; only the last member differs.
+/// </summary>
+[ComImport]
+[TypeLibType((short)4160)]
+[Guid("2928D4A4-CA93-11D1-B60F-0060B087E235")]
+public interface IAcadCircle : IAcadEntity
+{
+  /// <summary>
+  /// The type and value VARIANTs returned here are read as parallel arrays.
+  /// </summary>
+  [MethodImpl(MethodImplOptions.InternalCall)]
+  [DispId(1026)]
+  void GetXData([In, MarshalAs(UnmanagedType.BStr)] string AppName, [MarshalAs(UnmanagedType.Struct)] out object XDataType, [MarshalAs(UnmanagedType.Struct)] out object XDataValue);
+
+  [MethodImpl(MethodImplOptions.InternalCall)]
+  [DispId(1027)]
+  void SetXData([In, MarshalAs(UnmanagedType.Struct)] object XDataType, [In, MarshalAs(UnmanagedType.Struct)] object XDataValue);
+
+  [MethodImpl(MethodImplOptions.InternalCall)]
+  [DispId(1028)]
+  void Delete();
+
+  [MethodImpl(MethodImplOptions.InternalCall)]
+  [DispId(1033)]
+  [return: MarshalAs(UnmanagedType.Interface)]
+  AcadDictionary GetExtensionDictionary();
+
+  /// <summary>
+  /// Hidden by flag 64, yet it still takes a vtable slot, so it cannot be dropped without shifting
+  /// every later member.
+  /// </summary>
+  [MethodImpl(MethodImplOptions.InternalCall)]
+  [DispId(1141)]
+  [TypeLibFunc((short) 64)]
+  void Erase();
+
+  /// <summary>
+  /// The created copies are returned inside one VARIANT, so callers unpack and cast each element.
+  /// </summary>
+  [MethodImpl(MethodImplOptions.InternalCall)]
+  [DispId(1285)]
+  [return: MarshalAs(UnmanagedType.Struct)]
+  object ArrayPolar([In] int NumberOfObjects, [In] double AngleToFill, [In, MarshalAs(UnmanagedType.Struct)] object CenterPoint);
+
+  [MethodImpl(MethodImplOptions.InternalCall)]
+  [DispId(1286)]
+  [return: MarshalAs(UnmanagedType.Struct)]
+  object ArrayRectangular([In] int NumberOfRows, [In] int NumberOfColumns, [In] int NumberOfLevels, [In] double DistBetweenRows, [In] double DistBetweenCols, [In] double DistBetweenLevels);
+
+  [MethodImpl(MethodImplOptions.InternalCall)]
+  [DispId(1287)]
+  void Highlight([In] bool HighlightFlag);
+
+  [MethodImpl(MethodImplOptions.InternalCall)]
+  [DispId(1288)]
+  [return: MarshalAs(UnmanagedType.IDispatch)]
+  object Copy();
+
+  [MethodImpl(MethodImplOptions.InternalCall)]
+  [DispId(1289)]
+  void Move([In, MarshalAs(UnmanagedType.Struct)] object FromPoint, [In, MarshalAs(UnmanagedType.Struct)] object ToPoint);
+
+  [MethodImpl(MethodImplOptions.InternalCall)]
+  [DispId(1290)]
+  void Rotate([In, MarshalAs(UnmanagedType.Struct)] object BasePoint, [In] double RotationAngle);
+
+  [MethodImpl(MethodImplOptions.InternalCall)]
+  [DispId(1291)]
+  void Rotate3D([In, MarshalAs(UnmanagedType.Struct)] object Point1, [In, MarshalAs(UnmanagedType.Struct)] object Point2, [In] double RotationAngle);
+
+  [MethodImpl(MethodImplOptions.InternalCall)]
+  [DispId(1292)]
+  [return: MarshalAs(UnmanagedType.IDispatch)]
+  object Mirror([In, MarshalAs(UnmanagedType.Struct)] object Point1, [In, MarshalAs(UnmanagedType.Struct)] object Point2);
+
+  [MethodImpl(MethodImplOptions.InternalCall)]
+  [DispId(1293)]
+  [return: MarshalAs(UnmanagedType.IDispatch)]
+  object Mirror3D([In, MarshalAs(UnmanagedType.Struct)] object Point1, [In, MarshalAs(UnmanagedType.Struct)] object Point2, [In, MarshalAs(UnmanagedType.Struct)] object point3);
+
+  [MethodImpl(MethodImplOptions.InternalCall)]
+  [DispId(1294)]
+  void ScaleEntity([In, MarshalAs(UnmanagedType.Struct)] object BasePoint, [In] double ScaleFactor);
+
+  [MethodImpl(MethodImplOptions.InternalCall)]
+  [DispId(1295)]
+  void TransformBy([In, MarshalAs(UnmanagedType.Struct)] object TransformationMatrix);
+
+  [MethodImpl(MethodImplOptions.InternalCall)]
+  [DispId(1296)]
+  void Update();
+
+  /// <summary>
+  /// Both corners are returned through out VARIANTs, and callers cast them to read the coordinates.
+  /// </summary>
+  [MethodImpl(MethodImplOptions.InternalCall)]
+  [DispId(1297)]
+  void GetBoundingBox([MarshalAs(UnmanagedType.Struct)] out object MinPoint, [MarshalAs(UnmanagedType.Struct)] out object MaxPoint);
+
+  [MethodImpl(MethodImplOptions.InternalCall)]
+  [DispId(1298)]
+  [return: MarshalAs(UnmanagedType.Struct)]
+  object IntersectWith([In, MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In] AcExtendOption option);
+
+  /// <summary>
+  /// DispId 8 here is Offset, while on the block reference the same id means Explode; ids are only
+  /// unique within one interface.
+  /// </summary>
+  [MethodImpl(MethodImplOptions.InternalCall)]
+  [DispId(8)]
+  [return: MarshalAs(UnmanagedType.Struct)]
+  object Offset([In] double Distance);
+}
