@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Resources;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using MirilixPlugin;
 
 
 namespace Mirilix.SDK
@@ -36,7 +35,7 @@ namespace Mirilix.SDK
 		/// Static, so every Tabin shares one Units object; each Init adds that instance's handler
 		/// to its OnUnitsChanged event.
 		/// </summary>
-		public static Units m_oUnits = new Units(Units.BbUnits.Inches);
+		public static Units m_oUnits = new Units(Units.BbUnits.INCHES);
 	
 		/// <summary>
         /// This string is displayed in the tabs of Mirilix Pushbutton PDF Tabins

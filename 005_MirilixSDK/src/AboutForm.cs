@@ -291,7 +291,7 @@ namespace Mirilix.SDK
 			{
 				buttonRegister.Enabled = false;
 			}
-			labelSerialNumber.Text = "Serial Number: " + oReg.GetSerialNumber(102);
+			labelSerialNumber.Text = "Serial Number: " + GetSerialNumber();
 		}
 
 		private void AboutForm_SizeChanged(object sender, System.EventArgs e)

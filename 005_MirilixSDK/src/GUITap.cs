@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Collections;
-using MirilixPlugin;
 using System.Resources;
 using System.Reflection;
 using System.Drawing.Printing;

@@ -29,10 +29,11 @@ namespace Mirilix.SDK
 	public enum epbPluginMode
 	{
         NORMAL = 0,
-		/// <summary>
-		/// The trailing comma is allowed in C# and adds no member; BATCH is 1.
-		/// </summary>
 		BATCH,
+		/// <summary>
+		/// The application was created by CreateNativeApp and runs embedded.
+		/// </summary>
+		epbPluginMode_ACAD_EMBED,
 	}
 
 	[global::System.Runtime.InteropServices.GuidAttribute("76A50544-71C3-49fb-8CB4-E8BCFE0BEF69")]

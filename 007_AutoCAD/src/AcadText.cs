@@ -9,7 +9,6 @@ namespace AutoCAD
 	/// create the AcadTextClass wrapper instead.
 	/// </summary>
 	[CoClass(typeof(AcadTextClass))]
-	[ComSourceInterfaces(typeof(IAcadObjectEvents))]
 	[Guid("1B4D6B44-D4DC-11D1-84FA-080009DC835F")]
 	[TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FDispatchable)]
 	[DefaultMember("TextString")]

@@ -9,7 +9,6 @@ namespace AutoCAD
 	/// </summary>
 	[TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FDispatchable)]
 	[CoClass(typeof(AcadTextStyleClass))]
-	[ComSourceInterfaces(typeof(IAcadObjectEvents))]
 	[Guid("1B4D6B3D-D4DC-11D1-84FA-080009DC835F")]
 	public interface AcadTextStyle : IAcadTextStyle, IAcadObjectEvents_Event
 	{

@@ -8,7 +8,6 @@ namespace AutoCAD
 	/// interfaces.
 	/// </summary>
 	[TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FDispatchable)]
-	[ComSourceInterfaces(typeof(IAcadObjectEvents))]
 	[CoClass(typeof(AcadToleranceClass))]
 	[Guid("1B4D6B58-D4DC-11D1-84FA-080009DC835F")]
 	public interface AcadTolerance : IAcadTolerance, IAcadObjectEvents_Event

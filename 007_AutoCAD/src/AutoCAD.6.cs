@@ -610,14 +610,12 @@ namespace AutoCAD {
     /// the AppActivate event, which takes no arguments.
     /// </summary>
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     public delegate void _DAcadApplicationEvents_AppActivateEventHandler();
     
     /// <summary>
     /// .NET-only delegate whose empty signature mirrors the AppDeactivate event.
     /// </summary>
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     public delegate void _DAcadApplicationEvents_AppDeactivateEventHandler();
     
     /// <summary>
@@ -625,7 +623,6 @@ namespace AutoCAD {
     /// marshalled as BStr to match the ARXLoaded event.
     /// </summary>
     [ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     public delegate void _DAcadApplicationEvents_ARXLoadedEventHandler([In()] [MarshalAs(UnmanagedType.BStr)] string AppName);
     
     /// <summary>
@@ -633,6 +630,5 @@ namespace AutoCAD {
     /// break delivery to subscribers.
     /// </summary>
     [ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     public delegate void _DAcadApplicationEvents_ARXUnloadedEventHandler([In()] [MarshalAs(UnmanagedType.BStr)] string AppName);
 }

@@ -7,7 +7,6 @@ namespace AutoCAD
     using System.Collections;
     using System.Reflection;
 
-    using stdole;
 
 
     // referenced type library: stdole2.tlb

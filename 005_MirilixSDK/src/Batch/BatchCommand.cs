@@ -1,8 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
-using Mirilix.SDK.Pbpdf;
-using RIDA_BatchCommandEnum = Mirilix.SDK.Pbpdf.BatchCommandEnum;
-using RIDA_BatchCommandState = Mirilix.SDK.Pbpdf.BatchCommandState;
+using RIDA_BatchCommandEnum = Mirilix.SDK.Batch.BatchCommandEnum;
+using RIDA_BatchCommandState = Mirilix.SDK.Batch.BatchCommandState;
 
 namespace Mirilix.SDK.Batch
 {

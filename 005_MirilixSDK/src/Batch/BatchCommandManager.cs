@@ -5,12 +5,8 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Threading;
 
-using Mirilix.SDK.Pbpdf;
-
-using BBRegSteinV;
-using BBBreweryV;
-using RIDA_BatchCommandEnum = Mirilix.SDK.Pbpdf.BatchCommandEnum;
-using RIDA_BatchCommandState = Mirilix.SDK.Pbpdf.BatchCommandState;
+using RIDA_BatchCommandEnum = Mirilix.SDK.Batch.BatchCommandEnum;
+using RIDA_BatchCommandState = Mirilix.SDK.Batch.BatchCommandState;
 
 namespace Mirilix.SDK.Batch
 {

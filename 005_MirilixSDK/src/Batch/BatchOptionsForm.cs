@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Mirilix.Pushbutton.Pdf;
 using Microsoft.Win32;
 
 namespace Mirilix.SDK.Batch
@@ -63,14 +62,14 @@ namespace Mirilix.SDK.Batch
 		/// </summary>
 		private System.ComponentModel.Container components = null;
 		private Microsoft.Win32.RegistryKey m_oRegKey = null;
-		private Mirilix.Pushbutton.Pdf.DataHash m_oData = null;						 
+		private DataHash m_oData = null;						 
 		bool m_notLoaded = true;
 		APlugin m_oPlugin = null;
 
 		/// <summary>
 		/// The constructor...
 		/// </summary>
-		public BatchOptionsForm(Mirilix.Pushbutton.Pdf.APlugin pAplugin)
+		public BatchOptionsForm(APlugin pAplugin)
 		{
 			InitializeComponent();
 

@@ -8,7 +8,7 @@ using System.Text;
 using System.Diagnostics;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using PushbuttonPub;
+using static Mirilix.SDK.PushbuttonPub;
 
 namespace Mirilix.SDK.Batch
 {

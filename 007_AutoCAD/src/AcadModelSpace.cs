@@ -1,0 +1,6 @@
+namespace AutoCAD
+{
+	public interface AcadModelSpace : IAcadModelSpace, IAcadObjectEvents_Event
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace AutoCAD
+{
+	public interface AcadPopupMenu : IAcadPopupMenu
+	{
+	}
+}

@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace AutoCAD
+{
+	[CoClass(typeof(AcadRasterImageClass))]
+	public interface AcadRasterImage : IAcadRasterImage, IAcadObjectEvents_Event
+	{
+	}
+}

@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace AutoCAD
+{
+	[CoClass(typeof(AcadViewportClass))]
+	public interface AcadViewport : IAcadViewport, IAcadObjectEvents_Event
+	{
+	}
+}

@@ -1,0 +1,17 @@
+// Stand-in for the PDF engine (COM "MirilixBrewery4"): the work is done by Ghostscript.
+using System.Diagnostics;
+
+namespace Mirilix.Interop.BreweryV
+{
+    public class UtilitiesClass
+    {
+        /// <summary>The engine's version: that of the Ghostscript it hands the work to.</summary>
+        public string Version
+        {
+            get
+            {
+                return "Ghostscript";
+            }
+        }
+    }
+}
