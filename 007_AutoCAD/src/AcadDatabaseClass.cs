@@ -33,5 +33,23 @@ namespace AutoCAD {
         [System.Runtime.InteropServices.DispId(19)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         public virtual extern object ObjectIdToObject([System.Runtime.InteropServices.In()] int ObjectID);
+        
+        [System.Runtime.InteropServices.DispId(1)]
+        public virtual extern AcadModelSpace ModelSpace { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; }
+        
+        [System.Runtime.InteropServices.DispId(3)]
+        public virtual extern AcadBlocks Blocks { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; }
+        
+        [System.Runtime.InteropServices.DispId(9)]
+        public virtual extern AcadDictionaries Dictionaries { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; }
+        
+        [System.Runtime.InteropServices.DispId(13)]
+        public virtual extern AcadViews Views { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; }
+        
+        [System.Runtime.InteropServices.DispId(17)]
+        public virtual extern object Limits { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; }
+        
+        [System.Runtime.InteropServices.DispId(20)]
+        public virtual extern AcadLayouts Layouts { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; }
     }
 }

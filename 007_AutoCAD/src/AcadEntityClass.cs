@@ -107,5 +107,11 @@ namespace AutoCAD
 		[DispId(1298)]
 		[return: MarshalAs(UnmanagedType.Struct)]
 		public virtual extern object IntersectWith([In][MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In] AcExtendOption option);
+
+		[DispId(1025)]
+		public virtual extern string ObjectName { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+
+		[DispId(1301)]
+		public virtual extern AcadHyperlinks Hyperlinks { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
 	}
 }

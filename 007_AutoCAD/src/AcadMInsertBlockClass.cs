@@ -88,5 +88,9 @@ namespace AutoCAD
 		[DispId(10)]
 		[return: MarshalAs(UnmanagedType.Struct)]
 		public virtual extern object GetConstantAttributes();
+		[DispId(2)]
+		public virtual extern string Name { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+		[DispId(11)]
+		public virtual extern bool HasAttributes { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
 	}
 }

@@ -45,5 +45,17 @@ namespace AutoCAD
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1141)]
         public virtual extern void Erase();
+
+        [DispId(1)]
+        public virtual extern object Center { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+
+        [DispId(2)]
+        public virtual extern double Height { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+
+        [DispId(3)]
+        public virtual extern double Width { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+
+        [DispId(6)]
+        public virtual extern string Name { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
     }
 }

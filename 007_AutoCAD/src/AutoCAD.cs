@@ -247,5 +247,21 @@ namespace AutoCAD
         public virtual extern AcadState GetAcadState();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2b)]
         public virtual extern void ZoomPrevious();
+        [DispId(4)]
+        public virtual extern AcadDocument ActiveDocument { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+        [DispId(11)]
+        public virtual extern string Version { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+        [DispId(13)]
+        public virtual extern AcadPreferences Preferences { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+        [DispId(21)]
+        public virtual extern AcadApplication Application { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+        [DispId(22)]
+        public virtual extern AcadDocuments Documents { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+        /// <summary>
+        /// Events of _DAcadApplicationEvents; adding a handler connects to the application's event source.
+        /// </summary>
+        public virtual extern event _DAcadApplicationEvents_EndOpenEventHandler EndOpen;
+        public virtual extern event _DAcadApplicationEvents_BeginSaveEventHandler BeginSave;
+        public virtual extern event _DAcadApplicationEvents_EndSaveEventHandler EndSave;
     }
 }

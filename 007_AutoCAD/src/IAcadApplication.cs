@@ -142,5 +142,20 @@ namespace AutoCAD
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(43)]
         void ZoomPrevious();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        AutoCAD.AcadDocument ActiveDocument { get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        string Version { get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        AutoCAD.AcadPreferences Preferences { get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
+        AutoCAD.AcadApplication Application { get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(22)]
+        AutoCAD.AcadDocuments Documents { get; }
     }
 }

@@ -134,4 +134,10 @@ public interface IAcadBlockReference : IAcadEntity
   [DispId(10)]
   [return: MarshalAs(UnmanagedType.Struct)]
   object GetConstantAttributes();
+
+  [DispId(2)]
+  string Name { get; }
+
+  [DispId(11)]
+  bool HasAttributes { get; }
 }

@@ -5,7 +5,7 @@ namespace AutoCAD;
 
 /// <summary>
 /// This interface derives from nothing, so its first slot follows the IDispatch members directly;
-/// keep the order of these three members.
+/// keep the order of these members.
 /// </summary>
 [ComImport]
 [TypeLibType((short)4160)]
@@ -33,4 +33,25 @@ public interface IAcadDatabase
   [DispId(19)]
   [return: MarshalAs(UnmanagedType.IDispatch)]
   object ObjectIdToObject([In] int ObjectID);
+
+  [DispId(1)]
+  AcadModelSpace ModelSpace { get; }
+
+  [DispId(3)]
+  AcadBlocks Blocks { get; }
+
+  [DispId(9)]
+  AcadDictionaries Dictionaries { get; }
+
+  [DispId(13)]
+  AcadViews Views { get; }
+
+  /// <summary>
+  /// The drawing limits as a VARIANT holding double[] { minX, minY, maxX, maxY }.
+  /// </summary>
+  [DispId(17)]
+  object Limits { get; }
+
+  [DispId(20)]
+  AcadLayouts Layouts { get; }
 }

@@ -12,4 +12,7 @@ public interface IAcadHyperlink
 {
     [DispId (4)]
     void Delete ();
+
+    [DispId (1)]
+    string URL { get; }
 }

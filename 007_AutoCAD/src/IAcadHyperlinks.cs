@@ -34,4 +34,7 @@ public interface IAcadHyperlinks : IEnumerable
     [DispId (3)]
     [return: MarshalAs (UnmanagedType.Interface)]
     AcadHyperlink Add ([In] [MarshalAs (UnmanagedType.BStr)] string Name, [In] [MarshalAs (UnmanagedType.Struct)] [Optional] object Description, [In] [MarshalAs (UnmanagedType.Struct)] [Optional] object NamedLocation);
+
+    [DispId (1)]
+    int Count { get; }
 }

@@ -70,5 +70,8 @@ namespace AutoCAD
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.Interface)]
         AcadLayout Add([In()] [MarshalAs(UnmanagedType.BStr)] string Name);
+
+        [DispId(1)]
+        int Count { get; }
     }
 }

@@ -35,5 +35,11 @@ namespace AutoCAD {
         [DispIdAttribute(1610743819)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void StartBatchMode([In()] int entryCount);
+        
+        /// <summary>
+        /// True keeps plot errors from showing modal dialogs.
+        /// </summary>
+        [DispIdAttribute(1610743809)]
+        bool QuietErrorMode { get; set; }
     }
 }

@@ -107,5 +107,68 @@ namespace AutoCAD {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetLocaleMediaName([In()] [MarshalAs(UnmanagedType.BStr)] string Name);
+        
+        /// <summary>
+        /// Plot settings. PlotOrigin is a VARIANT holding double[] { x, y }.
+        /// </summary>
+        [DispIdAttribute(1)]
+        string Name { get; }
+        
+        [DispIdAttribute(2)]
+        string ConfigName { get; set; }
+        
+        [DispIdAttribute(3)]
+        string CanonicalMediaName { get; set; }
+        
+        [DispIdAttribute(4)]
+        AcPlotPaperUnits PaperUnits { get; set; }
+        
+        [DispIdAttribute(5)]
+        bool PlotViewportBorders { get; set; }
+        
+        [DispIdAttribute(6)]
+        bool ShowPlotStyles { get; set; }
+        
+        [DispIdAttribute(7)]
+        AcPlotRotation PlotRotation { get; set; }
+        
+        [DispIdAttribute(8)]
+        bool CenterPlot { get; set; }
+        
+        [DispIdAttribute(9)]
+        bool PlotHidden { get; set; }
+        
+        [DispIdAttribute(10)]
+        AcPlotType PlotType { get; set; }
+        
+        [DispIdAttribute(11)]
+        string ViewToPlot { get; set; }
+        
+        [DispIdAttribute(12)]
+        bool UseStandardScale { get; set; }
+        
+        [DispIdAttribute(13)]
+        AcPlotScale StandardScale { get; set; }
+        
+        [DispIdAttribute(19)]
+        bool ScaleLineweights { get; set; }
+        
+        [DispIdAttribute(20)]
+        bool PlotWithLineweights { get; set; }
+        
+        [DispIdAttribute(22)]
+        bool PlotViewportsFirst { get; set; }
+        
+        [DispIdAttribute(23)]
+        string StyleSheet { get; set; }
+        
+        [DispIdAttribute(29)]
+        object PlotOrigin { get; set; }
+        
+        [DispIdAttribute(33)]
+        bool PlotWithPlotStyles { get; set; }
+        
+        [DispIdAttribute(34)]
+        bool ModelType { get; }
     }
 }

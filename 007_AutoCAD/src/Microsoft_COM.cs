@@ -242,5 +242,11 @@ namespace AutoCAD
 		[return: MarshalAs(UnmanagedType.Struct)]
 		[DispId(1298)]
 		public virtual extern object IntersectWith([MarshalAs(UnmanagedType.IDispatch), In] object IntersectObject, [In] AcExtendOption option);
+
+		[DispId(8)]
+		public virtual extern string TagString { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+
+		[DispId(11)]
+		public virtual extern string TextString { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
 	}
 }

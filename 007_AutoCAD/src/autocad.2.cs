@@ -58,6 +58,8 @@ namespace AutoCAD
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)][DispId(2)]
         public virtual extern AcadLayout Add([In, MarshalAs(UnmanagedType.BStr)] string Name);
+        [DispId(1)]
+        public virtual extern int Count { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; }
     }
 
     /// <summary>

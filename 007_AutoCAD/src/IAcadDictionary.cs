@@ -1,0 +1,6 @@
+namespace AutoCAD
+{
+	public interface IAcadDictionary : IAcadObject
+	{
+	}
+}

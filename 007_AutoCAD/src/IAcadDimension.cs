@@ -1,0 +1,9 @@
+namespace AutoCAD
+{
+	/// <summary>
+	/// Base interface of the dimension entities.
+	/// </summary>
+	public interface IAcadDimension : IAcadEntity
+	{
+	}
+}

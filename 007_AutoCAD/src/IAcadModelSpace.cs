@@ -1,0 +1,6 @@
+namespace AutoCAD
+{
+	public interface IAcadModelSpace : IAcadBlock
+	{
+	}
+}
