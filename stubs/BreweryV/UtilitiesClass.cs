@@ -10,7 +10,11 @@ namespace Mirilix.Interop.BreweryV
         {
             get
             {
-                return "Ghostscript";
+                ProcessStartInfo info = new ProcessStartInfo("gs", "--version") { UseShellExecute = false, RedirectStandardOutput = true };
+                using (Process gs = Process.Start(info))
+                {
+                    return "Ghostscript " + gs.StandardOutput.ReadToEnd().Trim();
+                }
             }
         }
     }
