@@ -7,7 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 
 using Mirilix.SDK;
-using Mirilix.SDK.Units;
+using static Mirilix.SDK.Units;
 
 namespace Mirilix.Tab
 {
@@ -1335,19 +1335,19 @@ namespace Mirilix.Tab
 			switch (comboBoxPageSetupSelect.SelectedIndex)
 			{
 				case 0:
-					doc.PageSetup.Initialize(doc, pbPageSetupTypeEnu.Default);
+					doc.PageSetup.Initialize(doc, pbPageSetupTypeEnu.pbNativePageSetup);
 					break;
 				case 1:
 					
 					// While loading, Custom reads the document's stored setup. When the user picks
 					// Custom, it starts from the defaults instead.
 					if (disableCombBoxSelectEvent)//Check for the the plugin is loading settings
-						doc.PageSetup.Initialize(doc, pbPageSetupTypeEnu.Document);
+						doc.PageSetup.Initialize(doc, pbPageSetupTypeEnu.pbCustomPageSetup);
 					else
-						doc.PageSetup.Initialize(doc, pbPageSetupTypeEnu.Default);
+						doc.PageSetup.Initialize(doc, pbPageSetupTypeEnu.pbNativePageSetup);
 					break;
 				case 2:
-					doc.PageSetup.Initialize(doc, pbPageSetupTypeEnu.Machine);
+					doc.PageSetup.Initialize(doc, pbPageSetupTypeEnu.pbGlobalPageSetup);
 					break;
 			}
 

@@ -11,7 +11,6 @@ using System.IO;
 using Microsoft.Win32;
 
 using Mirilix.SDK;
-using Mirilix.Lager;
 
 namespace Mirilix.Tab
 {
