@@ -5,7 +5,6 @@ using System.IO;
 using System.Collections;
 using Microsoft.Win32;
 using Mirilix.SDK;
-using Mirilix.PbUI;
 
 namespace Mirilix.ZenroRel
 {

@@ -17,7 +17,7 @@ namespace Mirilix.ZenroRel
 
             m_bIsInitialized = false;
             m_oAcadPlugin = (AcadPlugin) pPlugin;
-            m_SelectedPageSetupType = pbPageSetupTypeEnu.PbPageSetupType_Native;
+            m_SelectedPageSetupType = pbPageSetupTypeEnu.pbNativePageSetup;
             m_oAcadDoc = null;
             m_dScale = 1.0;
             m_dXoffset = 0.0;
@@ -126,7 +126,7 @@ namespace Mirilix.ZenroRel
         [DispId(4)]
         public override AddToPubDocResultEnu PlotLayoutToPubDoc(ref PubDoc pubDoc, string pSheetName, string JobOptionsFile, int Resolution, bool Silent)
         {
-            AddToPubDocResultEnu nReturn = AddToPubDocResultEnu.PbAddToPubDocResult_Success;
+            AddToPubDocResultEnu nReturn = AddToPubDocResultEnu.pbAddToPubDocSuccessful;
 
 			try
 			{
@@ -139,7 +139,7 @@ namespace Mirilix.ZenroRel
                 {
                     if (!Silent) AcadPlugin.MsgBox("MSG_ERR_PS_DRIVER_NOT_FOUND");
                     PushbuttonPub.log.Err(null, "AcadPlugin.VerifPSPrinter failed!", null);
-                    nReturn = AddToPubDocResultEnu.PbAddToPubDocResult_Error_NoPSDriver;
+                    nReturn = AddToPubDocResultEnu.pbAcadPsPrinterDriverNotAvail;
                     goto ExitLabel;
                 }
                 // Set the active layout to that in pSheetName
@@ -177,7 +177,7 @@ namespace Mirilix.ZenroRel
                 {
                     // Tried to set current layout to specified layout.  Doesn't exist
                     PushbuttonPub.log.Err(null, null, ex);
-                    nReturn = AddToPubDocResultEnu.PbAddToPubDocResult_Error_BadLayout;
+                    nReturn = AddToPubDocResultEnu.pbLayoutNotExist;
                     goto ExitLabel;
                 }
 
@@ -189,14 +189,14 @@ namespace Mirilix.ZenroRel
                 AcadPageSetup pAcadPageSetup = new AcadPageSetup();
                 try
                 {
-                    if (!pAcadPageSetup.Initialize((ANativeDoc)this, pbPageSetupTypeEnu.PbPageSetupType_Native))
+                    if (!pAcadPageSetup.Initialize((ANativeDoc)this, pbPageSetupTypeEnu.pbNativePageSetup))
                     {
                         if (!Silent) AcadPlugin.MsgBox("MSG_ERR_MODEL_PAGE_SETUP");
                         // A setup that failed but still initialized is used anyway. Only a setup
                         // that never initialized, such as after Cancel, aborts the plot.
                         if (!pAcadPageSetup.IsInitiallized)
                         {  // need this for Cancel support
-                            nReturn = AddToPubDocResultEnu.PbAddToPubDocResult_Error_PageSetup;
+                            nReturn = AddToPubDocResultEnu.pbNativePlotSettingsNotExist;
                             goto ExitLabel;
                         }
                     }
@@ -204,7 +204,7 @@ namespace Mirilix.ZenroRel
                     if (!m_oAcadPlugin.AcadSetPrefs())
                     {
                         if (!Silent) AcadPlugin.MsgBox("MSG_ERR_NOSET_BB_PLOT_FOLDER");
-                        nReturn = AddToPubDocResultEnu.PbAddToPubDocResult_Error_NoPlotDir;
+                        nReturn = AddToPubDocResultEnu.pbAcadSetPlotterSearchFolderFailed;
                         goto ExitLabel;
                     }
 
@@ -225,7 +225,7 @@ namespace Mirilix.ZenroRel
                         // Display dialog to have the user verify their paper size if it was not found
                         if (!pPageSetup.PageSizeFound && !pPageSetup.ShowPageSizeSelection())
                         {
-                            nReturn = AddToPubDocResultEnu.PbAddToPubDocResult_Error_Unspecified;
+                            nReturn = AddToPubDocResultEnu.pbUserCancelled;
                             goto ExitLabel;
                         }
                     }
@@ -238,12 +238,12 @@ namespace Mirilix.ZenroRel
 
                     switch (pPageSetup.SaveNativePageSetup(oLayout, Silent, false, m_oAcadPlugin.GetAutocadVersion()))
                     {
-                        case -1: nReturn = AddToPubDocResultEnu.PbAddToPubDocResult_Error_GS_Plot; goto ExitLabel;
-                        case -2: nReturn = AddToPubDocResultEnu.PbAddToPubDocResult_Error_Unspecified; goto ExitLabel;
-                        case -4: if (!Silent) { AcadPlugin.MsgBox("MSG_ERR_FAILED_NO_PLOTTERS"); } nReturn = AddToPubDocResultEnu.PbAddToPubDocResult_Error_NoPSPrinter; goto ExitLabel;
-                        case -5: AcadPlugin.MsgBox("MSG_ERR_MEDIA_NO_EXIST"); nReturn = AddToPubDocResultEnu.PbAddToPubDocResult_Error_BadMedia; goto ExitLabel;
-                        case -6: AcadPlugin.MsgBox("MSG_ERR_VIEW_NOT_LAYOUT"); nReturn = AddToPubDocResultEnu.PbAddToPubDocResult_Error_PlotArea; goto ExitLabel;
-                        case -7: AcadPlugin.MsgBox("MSG_ERR_VIEW_NOT_EXIST"); nReturn = AddToPubDocResultEnu.PbAddToPubDocResult_Error_PlotArea; goto ExitLabel;
+                        case -1: nReturn = AddToPubDocResultEnu.pbRuntimeError; goto ExitLabel;
+                        case -2: nReturn = AddToPubDocResultEnu.pbUserCancelled; goto ExitLabel;
+                        case -4: if (!Silent) { AcadPlugin.MsgBox("MSG_ERR_FAILED_NO_PLOTTERS"); } nReturn = AddToPubDocResultEnu.pbAcadSetPlotterFailed; goto ExitLabel;
+                        case -5: AcadPlugin.MsgBox("MSG_ERR_MEDIA_NO_EXIST"); nReturn = AddToPubDocResultEnu.pbAcadSetMediaFailed; goto ExitLabel;
+                        case -6: AcadPlugin.MsgBox("MSG_ERR_VIEW_NOT_LAYOUT"); nReturn = AddToPubDocResultEnu.pbAcadSetViewFailed; goto ExitLabel;
+                        case -7: AcadPlugin.MsgBox("MSG_ERR_VIEW_NOT_EXIST"); nReturn = AddToPubDocResultEnu.pbAcadSetViewFailed; goto ExitLabel;
                     }
 
                     // Determine page size from layout
@@ -275,14 +275,14 @@ namespace Mirilix.ZenroRel
                         bRet = oPlot.PlotToFile(psFileName, null);
                         if (!bRet)
                         {
-                            nReturn = AddToPubDocResultEnu.PbAddToPubDocResult_Error_Unspecified;
+                            nReturn = AddToPubDocResultEnu.pbRuntimeError;
                             goto ExitLabel;
                         }
                     }
                     catch (Exception ex)
                     {
                         PushbuttonPub.log.Err(null, null, ex);
-                        nReturn = AddToPubDocResultEnu.PbAddToPubDocResult_Error_GS_Plot;
+                        nReturn = AddToPubDocResultEnu.pbRuntimeError;
                         goto ExitLabel;
                     }
 
@@ -304,7 +304,7 @@ namespace Mirilix.ZenroRel
                         if ((!Silent) && (sJobOptinsFile == null))
                         {
                             SortedList oSettingsFiles = AcadUtil.GetJobOptions();
-                            SelectionForm oSelectionForm = new SelectionForm(oSettingsFiles, SelectionTypeEnu.SelectJobOption);
+                            SelectionForm oSelectionForm = new SelectionForm(oSettingsFiles, SelectionTypeEnu.pbJobOpts);
                             DialogResult oDlgResult = oSelectionForm.ShowDialog();
 
                             switch (oDlgResult)
@@ -313,7 +313,7 @@ namespace Mirilix.ZenroRel
                                     sJobOptinsFile = oSelectionForm.SelectedText;
                                     break;
                                 case DialogResult.Cancel:
-                                    nReturn = AddToPubDocResultEnu.PbAddToPubDocResult_Error_Unspecified;
+                                    nReturn = AddToPubDocResultEnu.pbUserCancelled;
                                     goto ExitLabel;
                             }
                         }
@@ -343,7 +343,7 @@ namespace Mirilix.ZenroRel
                             }
                         }
 
-                        nReturn = AddToPubDocResultEnu.PbAddToPubDocResult_Error_TransferMessages;
+                        nReturn = AddToPubDocResultEnu.pbAddPstoPubDocFailed;
                         goto ExitLabel;
                     }
 
@@ -374,13 +374,13 @@ namespace Mirilix.ZenroRel
                         {
                             if (AcadPlugin.MsgBox("MSG_ERR_PDFMARKS_NOWRITE") == DialogResult.No)
                             {
-                                nReturn = AddToPubDocResultEnu.PbAddToPubDocResult_Error_Unspecified;
+                                nReturn = AddToPubDocResultEnu.pbUserCancelled;
                                 goto ExitLabel;
                             }
                         }
                         else
                         {
-                            nReturn = AddToPubDocResultEnu.PbAddToPubDocResult_Warning_TransferMessages;
+                            nReturn = AddToPubDocResultEnu.pbWarnAcadPlotTypeNotSupportAnnotations;
                             goto ExitLabel;
                         }
                     }
@@ -388,7 +388,7 @@ namespace Mirilix.ZenroRel
                 catch (Exception ex)
                 {
                     PushbuttonPub.log.Err(null, null, ex);
-                    nReturn = AddToPubDocResultEnu.PbAddToPubDocResult_Error_GS_Plot;
+                    nReturn = AddToPubDocResultEnu.pbRuntimeError;
                     goto ExitLabel;
                 }
                 finally
@@ -897,14 +897,14 @@ namespace Mirilix.ZenroRel
         {
             get
             {
-                PbWindowStateEnu nRet = PbWindowStateEnu.PbWindowState_Normal;
+                PbWindowStateEnu nRet = PbWindowStateEnu.pbNorm;
                 if (m_oAcadDoc != null)
                 {
                     switch (m_oAcadDoc.WindowState)
                     {
-                        case AcWindowState.acMax: nRet = PbWindowStateEnu.PbWindowState_Max; break;
-                        case AcWindowState.acMin: nRet = PbWindowStateEnu.PbWindowState_Min; break;
-                        case AcWindowState.acNorm: nRet = PbWindowStateEnu.PbWindowState_Normal; break;
+                        case AcWindowState.acMax: nRet = PbWindowStateEnu.pbMax; break;
+                        case AcWindowState.acMin: nRet = PbWindowStateEnu.pbMin; break;
+                        case AcWindowState.acNorm: nRet = PbWindowStateEnu.pbNorm; break;
                     }
                 }
                 return nRet;
@@ -915,9 +915,9 @@ namespace Mirilix.ZenroRel
                 {
                     switch (value)
                     {
-                        case PbWindowStateEnu.PbWindowState_Max: m_oAcadDoc.WindowState = AcWindowState.acMax; break;
-                        case PbWindowStateEnu.PbWindowState_Min: m_oAcadDoc.WindowState = AcWindowState.acMin; break;
-                        case PbWindowStateEnu.PbWindowState_Normal: m_oAcadDoc.WindowState = AcWindowState.acNorm; break;
+                        case PbWindowStateEnu.pbMax: m_oAcadDoc.WindowState = AcWindowState.acMax; break;
+                        case PbWindowStateEnu.pbMin: m_oAcadDoc.WindowState = AcWindowState.acMin; break;
+                        case PbWindowStateEnu.pbNorm: m_oAcadDoc.WindowState = AcWindowState.acNorm; break;
                     }
                 }
             }

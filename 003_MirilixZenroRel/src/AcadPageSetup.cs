@@ -124,15 +124,15 @@ namespace Mirilix.ZenroRel
 
 			switch (m_epbPageSetupType)
 			{
-				case pbPageSetupTypeEnu.pbPageSetupType_Custom:
+				case pbPageSetupTypeEnu.pbCustomPageSetup:
 					m_bIsInitialed = GetCustomPageSetup((AcadNativeDoc)pNativeDoc);
 					Set(USE_PAGE_SETUP, "1");
 					break;
-				case pbPageSetupTypeEnu.pbPageSetupType_Global:
+				case pbPageSetupTypeEnu.pbGlobalPageSetup:
 					m_bIsInitialed = GetGlobalPageSetup();
 					Set(USE_PAGE_SETUP, "2");
 					break;
-				case pbPageSetupTypeEnu.pbPageSetupType_Native:
+				case pbPageSetupTypeEnu.pbNativePageSetup:
 					m_bIsInitialed = GetNativePageSetup((AcadNativeDoc)pNativeDoc);
 					Set(USE_PAGE_SETUP, "0");
 					break;
@@ -171,23 +171,23 @@ namespace Mirilix.ZenroRel
 					// "0" means native and "2" means global. Any other stored value, including
 					// "1", is treated as custom.
 					if (sUsePageSetup == "0")
-						m_epbPageSetupType = pbPageSetupTypeEnu.pbPageSetupType_Native;
+						m_epbPageSetupType = pbPageSetupTypeEnu.pbNativePageSetup;
 					else if (sUsePageSetup == "2")
-						m_epbPageSetupType = pbPageSetupTypeEnu.pbPageSetupType_Global;
+						m_epbPageSetupType = pbPageSetupTypeEnu.pbGlobalPageSetup;
 					else
-						m_epbPageSetupType = pbPageSetupTypeEnu.pbPageSetupType_Custom;
+						m_epbPageSetupType = pbPageSetupTypeEnu.pbCustomPageSetup;
 				}
 				else
 				{
 					Set(USE_PAGE_SETUP, "0");
-					m_epbPageSetupType = pbPageSetupTypeEnu.pbPageSetupType_Native;
+					m_epbPageSetupType = pbPageSetupTypeEnu.pbNativePageSetup;
 				}
 			}
 			else
 			{
 				// Without a document there is nowhere to read stored settings from, so the
 				// per-user registry defaults are used.
-				m_epbPageSetupType = pbPageSetupTypeEnu.pbPageSetupType_Global;
+				m_epbPageSetupType = pbPageSetupTypeEnu.pbGlobalPageSetup;
 			}
 		}
 
@@ -202,11 +202,11 @@ namespace Mirilix.ZenroRel
 				// are saved.
 				string sUsePageSetup = GetString(USE_PAGE_SETUP);
 				if (sUsePageSetup == "0")
-					m_epbPageSetupType = pbPageSetupTypeEnu.pbPageSetupType_Native;
+					m_epbPageSetupType = pbPageSetupTypeEnu.pbNativePageSetup;
 				else if  (sUsePageSetup == "2")
-					m_epbPageSetupType = pbPageSetupTypeEnu.pbPageSetupType_Global;
+					m_epbPageSetupType = pbPageSetupTypeEnu.pbGlobalPageSetup;
 				else
-					m_epbPageSetupType = pbPageSetupTypeEnu.pbPageSetupType_Custom;
+					m_epbPageSetupType = pbPageSetupTypeEnu.pbCustomPageSetup;
 				sCustomSettings[0] = sUsePageSetup;
 				pAcadNativeDoc.SetNativeData(ACAD_USE_PAGE_SETUP, sCustomSettings);
 			}
@@ -224,13 +224,13 @@ namespace Mirilix.ZenroRel
 			// Save Page Setup spesific values.
 			switch (m_epbPageSetupType)
 			{
-				case pbPageSetupTypeEnu.pbPageSetupType_Custom:
+				case pbPageSetupTypeEnu.pbCustomPageSetup:
 					bIsUpdated = SaveCustomPageSetup((AcadNativeDoc)pNativeDoc);
 					break;
-				case pbPageSetupTypeEnu.pbPageSetupType_Global:
+				case pbPageSetupTypeEnu.pbGlobalPageSetup:
 					bIsUpdated = SaveGlobalPageSetup();
 					break;
-				case pbPageSetupTypeEnu.pbPageSetupType_Native:
+				case pbPageSetupTypeEnu.pbNativePageSetup:
 					bIsUpdated = true;
 					break;
 			}
@@ -483,7 +483,7 @@ namespace Mirilix.ZenroRel
 		{
 			try
 			{
-				m_epbPageSetupType = pbPageSetupTypeEnu.pbPageSetupType_Global;
+				m_epbPageSetupType = pbPageSetupTypeEnu.pbGlobalPageSetup;
 				m_oRegKey = Registry.CurrentUser.CreateSubKey(PBPDF_ACAD_SETTINGS_KEY);
 				if (m_oRegKey != null)
 				{
@@ -531,7 +531,7 @@ namespace Mirilix.ZenroRel
 		{
 			try
 			{
-				m_epbPageSetupType = pbPageSetupTypeEnu.pbPageSetupType_Custom;
+				m_epbPageSetupType = pbPageSetupTypeEnu.pbCustomPageSetup;
 				string[] objSettingsArray = new string[MAX_PAGE_SETUP_SETTINGS];
 				objSettingsArray[0] = "";
 				objSettingsArray[1] = GetString(CANONICAL_MEDIA_NAME);
@@ -1270,7 +1270,7 @@ namespace Mirilix.ZenroRel
 				pCanPlotStyleList.Add("None");
 
 				// Add (The Default) 'Global'
-				if (m_epbPageSetupType == pbPageSetupTypeEnu.pbPageSetupType_Global)
+				if (m_epbPageSetupType == pbPageSetupTypeEnu.pbGlobalPageSetup)
 					pCanPlotStyleList.Add(GLOBAL_DEFAULT_STRING);
 
 				// Add PlotStyles
@@ -1360,7 +1360,7 @@ namespace Mirilix.ZenroRel
 							ArrayList objNoneArray = new ArrayList();
 							objNoneArray.Add("None");
 							objNoneArray.AddRange(objAvailPlotStyleArray);
-							SelectionForm objChangePlotStyleForm = new SelectionForm(objNoneArray, SelectionTypeEnu.DlgText);
+							SelectionForm objChangePlotStyleForm = new SelectionForm(objNoneArray, SelectionTypeEnu.pbPlotStyle);
 							DialogResult dResult = objChangePlotStyleForm.ShowDialog();
 							switch (dResult)
 							{
@@ -1380,7 +1380,7 @@ namespace Mirilix.ZenroRel
 				pLayout.StyleSheet = sPlotStyle;
 			}
 			// Only store non global value to native settings
-			if (m_epbPageSetupType != pbPageSetupTypeEnu.pbPageSetupType_Global)
+			if (m_epbPageSetupType != pbPageSetupTypeEnu.pbGlobalPageSetup)
 				Set(STYLE_SHEET, sPlotStyle);
 			return true;
 		}
@@ -1390,7 +1390,7 @@ namespace Mirilix.ZenroRel
 		{
 			Media pSelMedia = null;
 			ArrayList objMediaArray = (ArrayList)Get(MEDIAS);
-			SelectionForm objChangePageSizeForm = new SelectionForm(objMediaArray, SelectionTypeEnu.DlgPage);
+			SelectionForm objChangePageSizeForm = new SelectionForm(objMediaArray, SelectionTypeEnu.pbPageSize);
 			DialogResult dChangePageSizeFormResult = objChangePageSizeForm.ShowDialog();
 			switch (dChangePageSizeFormResult)
 			{
