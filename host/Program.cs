@@ -54,6 +54,9 @@ namespace Mirilix.Host
 			oPlugin.SetValue("Path", Path.Combine(pFolder, "MirilixZenroRel.dll"));
 			oPlugin.SetValue("Name", "Mirilix.ZenroRel.AcadPlugin");
 			oPbpdf.CreateSubKey("AutoCAD").SetValue("SettingsFolder", Path.Combine(pFolder, "Settings"));
+			// The plotter configurations are installed anew, so the media list read from them
+			// before is stale.
+			Registry.CurrentUser.DeleteSubKeyTree(PBPDF_REG_KEY + @"\AutoCAD\Media", false);
 			string[] aTabins = { "AcadConversionSettingsTab", "AcadPageSetupTab", "DigSigTab", "TextStampTab" };
 			for (int i = 0; i < aTabins.Length; i++)
 			{

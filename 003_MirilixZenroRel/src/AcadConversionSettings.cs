@@ -82,12 +82,12 @@ namespace Mirilix.ZenroRel
 
             // get all the job options files from the settings folder
             // as possible values for the job options to use.
-            string [] jobOptions = System.IO.Directory.GetFiles( path, "*.JobOptions" );
+            string [] jobOptions = System.IO.Directory.GetFiles( path, "*.joboptions" );
             ArrayList jobOptItems = new ArrayList();
 
             foreach ( string s in jobOptions )
             {
-                 // Only the bare name is kept, so "Graphics [600 dpi].JobOptions" becomes
+                 // Only the bare name is kept, so "Graphics [600 dpi].joboptions" becomes
                  // "Graphics [600 dpi]", the same form as DEFAULT_JOB_OPTIONS and the stored
                  // JobOptionsFile value.
                  string optSetting = Path.GetFileNameWithoutExtension( s );
