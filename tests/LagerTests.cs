@@ -23,6 +23,10 @@ namespace Mirilix.Tests
             log.Err(null, "a failure", new InvalidOperationException("boom"));
             log.End("done");
             log.Close();
+            using (RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\Mirilix Software"))
+            {
+                key.DeleteValue("Debug");
+            }
 
             string file = Path.Combine(Path.Combine(Path.GetTempPath(), "Mirilix Software"), name);
             string text = File.ReadAllText(file);
