@@ -184,6 +184,8 @@ namespace Mirilix.Tab
 			{
 				radioButtonWindow.Enabled = true;
 				radioButtonWindow.Select();
+				// Under Mono focus alone does not check a radio button of a group that has one checked.
+				radioButtonWindow.PerformClick();
 			}
 		}
 

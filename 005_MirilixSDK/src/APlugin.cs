@@ -104,13 +104,14 @@ namespace Mirilix.SDK
 		}
 
 		/// <summary>
-		/// The open document of that file in NativeDocList, or null.
+		/// The open document of that file in NativeDocList, or null. The full paths are compared,
+		/// so a name built with the other directory separator finds it too.
 		/// </summary>
 		public virtual ANativeDoc GetDocByName(string pFileName)
 		{
 			foreach (ANativeDoc oDoc in m_oNativeDocList)
 			{
-				if (string.Compare(oDoc.FullName, pFileName, true) == 0)
+				if (string.Compare(Path.GetFullPath(oDoc.FullName), Path.GetFullPath(pFileName), true) == 0)
 					return oDoc;
 			}
 			return null;

@@ -244,7 +244,9 @@ namespace Mirilix.SDK
 		{
 			try
 			{
-				if (this.tabControl1.SelectedTab.Controls.Count != 0)
+				// Mono raises SelectedIndexChanged when ClearTabIns empties the tabs; no tab is
+				// selected then.
+				if (this.tabControl1.SelectedTab != null && this.tabControl1.SelectedTab.Controls.Count != 0)
 				{
 					ATabin oActiveTabin = (ATabin)this.tabControl1.SelectedTab.Controls[0];
 					// For example, HelpContextID 53 gives html\hs53.htm.

@@ -104,6 +104,8 @@ namespace Mirilix.SDK
 				oDoc.AddPage(oPage.PsFile, oPage.Width, oPage.Height, oPage.Resolution, oPage.Copies, oPage.JobOptions, string.Join("\n", oPage.Marks));
 				sFields += oPage.Fields;
 			}
+			// The batch wizard's "Use source folder tree" names folders that do not exist yet.
+			Directory.CreateDirectory(Path.GetDirectoryName(pdfFile));
 			int nRet = oDoc.Save(pdfFile, sFields == "" ? "" : "[ {Catalog} << /AcroForm << /Fields [" + sFields + " ] >> >> /PUT pdfmark");
 			PushbuttonPub.log.Log("SDK.PubDoc.SaveAsPDF()", pdfFile + ", " + m_Pages.Count + " page(s), Ghostscript exit code " + nRet);
 			if (deletePs)

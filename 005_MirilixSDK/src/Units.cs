@@ -51,7 +51,8 @@ namespace Mirilix.SDK
 		}
 
 		/// <summary>
-		/// A value in the base unit converted to pUnit; text that is no number stays as it is.
+		/// A value in the base unit converted to pUnit; text that is no number gives an empty
+		/// text (a box not filled yet is left blank, and blank boxes are not stored).
 		/// </summary>
 		public string ConvertFromBaseUnit(string pValue, BbUnits pUnit)
 		{
@@ -61,7 +62,7 @@ namespace Mirilix.SDK
 			}
 			catch (FormatException)
 			{
-				return pValue;
+				return "";
 			}
 		}
 

@@ -358,7 +358,6 @@ namespace Mirilix.Tab {
 			// 
 			// buttonOK
 			// 
-			this.buttonOK.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.buttonOK.Location = new System.Drawing.Point(344, 456);
 			this.buttonOK.Name = "buttonOK";
 			this.buttonOK.Size = new System.Drawing.Size(82, 28);
@@ -402,16 +401,17 @@ namespace Mirilix.Tab {
           textBoxY1.Text == "" ||
           textBoxX2.Text == "" ||
           textBoxY2.Text =="") {
-					// The OK button's DialogResult would close the dialog, so it is reset to None
-					// to keep the form open while the user fixes the inputs. Title and description
+					// The form stays open while the user fixes the inputs. Title and description
 					// are trimmed for this check but coordinates are not.
-					this.DialogResult = DialogResult.None;
 					PushbuttonPub.MsgBox("MSG_ERR_DIGSIG_INPUTS");
 					return;
 			}
 
 			// Save the Digital Signature
 			SaveDigSig();
+			// Set here, not on the button: under Mono a button's DialogResult closes the dialog
+			// even when the click handler resets it to None.
+			this.DialogResult = DialogResult.OK;
 		}
 
 		/// <summary>

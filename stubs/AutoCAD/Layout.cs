@@ -16,11 +16,14 @@ namespace AutoCADStandIn
 	/// A layout with its plot settings: &lt;layout/&gt; with an attribute for each of Stored.
 	/// Paper sizes are in millimetres. The plot devices are "None" and the *.pc3 files in the
 	/// folders of PrinterConfigPath: plain text with "Resolution=dpi" and, for each media, a line
-	/// "Media=canonical name|locale name|width mm|height mm". "None" offers the current paper.
+	/// "Media=canonical name|locale name|width mm|height mm". "None" offers the paper the layout had
+	/// on it (the current paper while it is on "None").
 	/// </summary>
 	public class Layout : StandIn
 	{
 		private readonly Document m_oDoc;
+		// The paper the layout had when it last left the device "None".
+		private string[] m_aNonePaper;
 
 		internal Layout(Document pDoc, XElement pXml)
 		{
@@ -64,7 +67,19 @@ namespace AutoCADStandIn
 
 		public AcPlotRotation PlotRotation { get; set; }
 
-		public AcPlotType PlotType { get; set; }
+		private AcPlotType m_ePlotType;
+
+		/// <summary>A layout plot cannot be centered: choosing it turns CenterPlot off.</summary>
+		public AcPlotType PlotType
+		{
+			get { return m_ePlotType; }
+			set
+			{
+				m_ePlotType = value;
+				if (value == AcPlotType.acLayout)
+					CenterPlot = false;
+			}
+		}
 
 		public bool CenterPlot { get; set; }
 
@@ -107,6 +122,8 @@ namespace AutoCADStandIn
 			{
 				if (!((string[])GetPlotDeviceNames()).Contains(value))
 					throw new ArgumentException("Invalid plot device: " + value);
+				if (Device == "None")
+					m_aNonePaper = DeviceMedia()[0];
 				Device = value;
 				List<string[]> oMedia = DeviceMedia();
 				if (!oMedia.Exists(m => m[0] == Media))
@@ -247,7 +264,7 @@ namespace AutoCADStandIn
 		private List<string[]> DeviceMedia()
 		{
 			if (Device == "None")
-				return new List<string[]> { new[] { Media, Media.Replace('_', ' '), PaperWidth.ToString("R", CultureInfo.InvariantCulture), PaperHeight.ToString("R", CultureInfo.InvariantCulture) } };
+				return new List<string[]> { m_aNonePaper ?? new[] { Media, Media.Replace('_', ' '), PaperWidth.ToString("R", CultureInfo.InvariantCulture), PaperHeight.ToString("R", CultureInfo.InvariantCulture) } };
 			return DeviceLines().Where(l => l.StartsWith("Media=")).Select(l => l.Substring(6).Split('|')).ToList();
 		}
 

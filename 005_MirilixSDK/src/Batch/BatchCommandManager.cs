@@ -256,11 +256,11 @@ namespace Mirilix.SDK.Batch
 		private void OnDocOpen(String pFileName)
 		{
 			Boolean lRetval = true;
-			// Only the plot command being processed, still in CMD_START, with this exact file
-			// reacts; any other open event is ignored. Moving to CMD_PROCESSING below stops it
-			// running twice for the same command.
+			// Only the plot command being processed, still in CMD_START, with this file (compared
+			// as full paths, whatever the directory separators) reacts; any other open event is
+			// ignored. Moving to CMD_PROCESSING below stops it running twice for the same command.
 			if (m_Command != null && m_Command.Command == RIDA_BatchCommandEnum.BATCH_PLOT_DOC &&
-				m_Command.CommandState == RIDA_BatchCommandState.CMD_START && pFileName == m_Command.FileName)
+				m_Command.CommandState == RIDA_BatchCommandState.CMD_START && Path.GetFullPath(pFileName) == Path.GetFullPath(m_Command.FileName))
 			{
 				try
 				{

@@ -773,6 +773,7 @@ namespace Mirilix.SDK.Batch
 			this.Closing += new System.ComponentModel.CancelEventHandler(this.BatchPlotForm_Closing);
 			this.Load += new System.EventHandler(this.BatchPlotForm_Load);
 			this.Activated += new System.EventHandler(this.BatchPlotForm_Activated);
+			this.VisibleChanged += new System.EventHandler(this.BatchPlotForm_VisibleChanged);
 			((System.ComponentModel.ISupportInitialize)(this.statusBarPaneRow)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.statusBarPanelModified)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.statusBarPanelFile)).EndInit();
@@ -2150,6 +2151,8 @@ namespace Mirilix.SDK.Batch
 				if (CheckSaved() == DialogResult.Cancel)
 				{
 					DialogResult = DialogResult.None;
+					// Mono keeps a modal form open only when the close is cancelled.
+					e.Cancel = true;
 				}
 				else
 				{
@@ -2218,6 +2221,9 @@ namespace Mirilix.SDK.Batch
 				if (testKey == "1")
 				{
 					DialogResult result = formBatchStartup.ShowDialog(this);//must use 'this' to get the forms taskbarbutton handler
+					// Written before the chosen action: under Mono, closing the same key elsewhere (the
+					// recent lists, the wizard's folders) invalidates this one.
+					key.SetValue("ShowOnStartup", formBatchStartup.ShowOnStartup ? "1" : "0");
 					switch (result)
 					{
 						// OK opens the chosen recent batch, Yes starts the wizard, and No shows
@@ -2234,7 +2240,6 @@ namespace Mirilix.SDK.Batch
 						case DialogResult.Cancel:
 							break;
 					}
-					key.SetValue("ShowOnStartup", formBatchStartup.ShowOnStartup ? "1" : "0");
 				}
 				key.Close();
 			}
@@ -2384,6 +2389,16 @@ namespace Mirilix.SDK.Batch
 			DisplayStatus();
 			if (m_ShowSubForm != SubFormEnum.NONE)
 				timerSubFormDisplay.Enabled = true;
+		}
+
+		/// <summary>
+		/// Under Mono the form shown again after a Retry round raises no Activated once one of its
+		/// own dialogs has been open, so showing it does the same.
+		/// </summary>
+		private void BatchPlotForm_VisibleChanged(object sender, System.EventArgs e)
+		{
+			if (Visible)
+				BatchPlotForm_Activated(sender, e);
 		}
 
 		private void menuItemRecent_Click(object sender, System.EventArgs e)

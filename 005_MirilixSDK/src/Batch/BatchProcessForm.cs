@@ -30,6 +30,10 @@ namespace Mirilix.SDK.Batch
 		{
 			m_bCancel = false;
 			buttonCancel.Enabled = true;
+			Show();
+			// Filled after Show and between BeginUpdate and EndUpdate: under Mono a form shown
+			// again otherwise leaves its column headers unpainted.
+			listView.BeginUpdate();
 			listView.Items.Clear();
 			foreach (BatchCommand oCommand in pCommands)
 			{
@@ -37,7 +41,7 @@ namespace Mirilix.SDK.Batch
 				oItem.Tag = oCommand;
 				listView.Items.Add(oItem);
 			}
-			Show();
+			listView.EndUpdate();
 		}
 
 		/// <summary>
