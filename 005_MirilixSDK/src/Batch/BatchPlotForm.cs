@@ -855,7 +855,9 @@ namespace Mirilix.SDK.Batch
 			{
 				if (lvItem.LineType == BatchLVItem.LINE_TYPE_DOC)
 				{
-					if (lvItem.CADDrawing.FullPath == pFileName)
+					// Full paths are compared: the list builds its paths with backslashes, while the
+					// open document may name the same file with the other separator.
+					if (Path.GetFullPath(lvItem.CADDrawing.FullPath) == Path.GetFullPath(pFileName))
 					{
 						lvItem.CADDrawing.IsOpened = true;
 						lvItem.CalcStateImage();					
@@ -1810,7 +1812,9 @@ namespace Mirilix.SDK.Batch
 		{
 			m_BatchCmdMan.ShowProcess = false;
 			DialogResult = DialogResult.OK; 
-			Close();
+			// Mono already asks to save when DialogResult is set; a cancelled answer reset it.
+			if (DialogResult == DialogResult.OK)
+				Close();
 		}
         #endregion
         #region Edit Menu

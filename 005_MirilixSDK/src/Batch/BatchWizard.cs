@@ -124,7 +124,7 @@ namespace Mirilix.SDK.Batch
             // 
             // buttonCreate
             // 
-            this.buttonCreate.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.buttonCreate.DialogResult = System.Windows.Forms.DialogResult.None;
             this.buttonCreate.Location = new System.Drawing.Point(280, 604);
             this.buttonCreate.Name = "buttonCreate";
             this.buttonCreate.Size = new System.Drawing.Size(82, 28);
@@ -789,6 +789,9 @@ namespace Mirilix.SDK.Batch
 											break;
 					}
 				}
+				// The button itself closes nothing: under Mono a close started by the button's
+				// DialogResult goes on even when the handler resets it.
+				this.DialogResult = DialogResult.OK;
 			}
 			else
 			{
