@@ -21,7 +21,8 @@ namespace Mirilix.Host
 				return 2;
 			}
 			Install(AppDomain.CurrentDomain.BaseDirectory);
-			AcadApplication oApp = StartAutoCAD(args.Length > 1 ? Path.GetFullPath(args[1]) : null);
+			string sDrawing = args.Length > 1 ? Path.GetFullPath(args[1]) : null;
+			AcadApplication oApp = StartAutoCAD(sDrawing);
 			PushbuttonPub oPub = new PushbuttonPub();
 			pbResult eResult = oPub.SetNativeApp("AutoCAD", oApp);
 			if (eResult != pbResult.pbSuccess)
@@ -32,6 +33,7 @@ namespace Mirilix.Host
 			try
 			{
 				Console.WriteLine(args[0] + ": " + Run(oPub, args[0]));
+				SaveDrawing(oApp, sDrawing);
 			}
 			finally
 			{
@@ -78,6 +80,22 @@ namespace Mirilix.Host
 				oApp.Documents.Open(pDrawing, false, Type.Missing);
 			}
 			return oApp;
+		}
+
+		/// <summary>
+		/// Saves the drawing, if it is still open, as the user does in AutoCAD before quitting, so
+		/// that what the command stored in it is there at the next start.
+		/// </summary>
+		public static void SaveDrawing(AcadApplication pApp, string pDrawing)
+		{
+			foreach (AcadDocument oDoc in pApp.Documents)
+			{
+				if (oDoc.FullName == pDrawing)
+				{
+					oDoc.Save();
+					return;
+				}
+			}
 		}
 
 		/// <summary>

@@ -49,6 +49,8 @@ namespace Mirilix.Tests
 					batch.SaveAsPDF(2, Row(site)) };
 				batch.ProcessCommands(false);
 				Assert.Null(batch.GetOpenDoc(other));
+				Assert.False(batch.CheckOpenDoc(other));
+				Assert.True(batch.CheckOpenDoc(active));
 			}
 			finally
 			{

@@ -109,6 +109,34 @@ namespace Mirilix.Tests
 		}
 
 		[Fact]
+		public void AMillimetreScaleKeepsItsUnitsFromAnInchLayoutToAMillimetreLayout()
+		{
+			PushbuttonPub pub = Start.Attach(Start.Drawing("Scale"));
+			string pdf;
+			try
+			{
+				// A Custom setup of 2.54 mm = 1 unit with a window from y = 200, as the page setup
+				// tab shows it, plotted on Layout1 (inches) and then on Layout2 (millimetres).
+				APageSetup setup = pub.Plugin.GetActiveDoc().PageSetup;
+				foreach (var value in new (string, object)[] { ("UsePageSetup", 1), ("PaperUnits", 1), ("UseStandardScale", false), ("ScaleNumer", 2.54), ("ScaleDenom", 1.0),
+					("PlotType", 4), ("WinLowerLeftX", 0.0), ("WinLowerLeftY", 200.0), ("WinUpperRightX", 100.0), ("WinUpperRightY", 280.0) })
+					setup.Set(value.Item1, value.Item2);
+				Assert.True(setup.Update(pub.Plugin.GetActiveDoc()));
+				Tabin(pub, "AcadPageSetupTab").LoadSettings();
+				pdf = CreatePdfOfAllLayouts(pub);
+			}
+			finally
+			{
+				pub.ReleaseNativeApp();
+			}
+			// GENERAL NOTES stands at x = 20 on Layout2: 20 * 2.54 mm = 144 pt.
+			string words = Start.Run("pdftotext", "-f 2 -l 2 -bbox \"" + pdf + "\" -");
+			Match notes = Regex.Match(words, "xMin=\"([\\d.]+)\"[^>]*>GENERAL<");
+			Assert.True(notes.Success, words);
+			Assert.Equal(144, Math.Round(double.Parse(notes.Groups[1].Value)));
+		}
+
+		[Fact]
 		public void AStampIsOnThePageOfItsLayoutOnlyAndNoneStampsNothing()
 		{
 			PushbuttonPub pub = Start.Attach(Start.Drawing("Stamped"));

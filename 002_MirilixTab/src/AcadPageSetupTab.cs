@@ -223,9 +223,8 @@ namespace Mirilix.Tab
 
 			comboBoxPageSetupSelect.Enabled = true;
 
-			// No usable picked window, so the Window option stays off even outside Default.
-			if (WinX1 == WinX2 || WinY1 == WinY2)
-				radioButtonWindow.Enabled = false;
+			// The Window option is on only with a usable window, even outside Default.
+			radioButtonWindow.Enabled = WinX1 != WinX2 && WinY1 != WinY2;
 
 			ProcessPlotType();
 			ProcessCenterPlot();

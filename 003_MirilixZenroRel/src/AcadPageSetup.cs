@@ -951,9 +951,10 @@ namespace Mirilix.ZenroRel
 					layout.UseStandardScale = false;
 					layout.SetCustomScale(dNum, dDen);
 					// The values actually applied, after unit conversion and zero guards, are
-					// written back to the settings.
+					// written back to the settings, with the layout's paper units they are in.
 					Set(SCALE_NUMER, dNum);
 					Set(SCALE_DENOM, dDen);
+					Set(PAPER_UNITS, (int)layout.PaperUnits);
 				}
 			}
 			catch (Exception err)

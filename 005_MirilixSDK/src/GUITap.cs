@@ -347,7 +347,7 @@ namespace Mirilix.SDK
 			{
 				PushbuttonPub.log.Begin("SDK.GUITap.ShowHelp()");
 				// Opens html\hs10.htm, the same page as the default HelpContextID of 10.
-				Help.ShowHelp(new Form(), m_oPlugin.GetHelpFile(), HelpNavigator.Topic, "html\\hs" + 10 + ".htm");
+				Help.ShowHelp(new Form(), m_oPlugin.GetHelpFile(), "html\\hs" + 10 + ".htm");
 			}
 			catch(Exception ex)
 			{

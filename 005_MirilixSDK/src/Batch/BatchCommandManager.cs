@@ -648,14 +648,14 @@ namespace Mirilix.SDK.Batch
         }
 
         /// <summary>
-        /// Checks whether a given file is open; always reports false
+        /// Checks whether a given file is open
         /// </summary>
         /// <param name="pFilename">The filename to verify if it is loaded</param>
         /// <returns></returns>
         [DispIdAttribute(9)]
         public bool CheckOpenDoc(string pFilename)
         {
-            return false;
+            return getOpenDocX(pFilename) != null;
         }
 
         /// <summary>
@@ -949,7 +949,7 @@ namespace Mirilix.SDK.Batch
                 // Without a help file path from the plugin, nothing is shown.
                 if (m_sHelpFilePath != "")
                 {
-                    Help.ShowHelp(new Form(), m_sHelpFilePath, HelpNavigator.Topic, "html\\hs" + pIndex + ".htm");
+                    Help.ShowHelp(new Form(), m_sHelpFilePath, "html\\hs" + pIndex + ".htm");
                 }
             }
             catch (System.Exception err)
