@@ -86,7 +86,7 @@ namespace Mirilix.Host
 		/// Saves the drawing, if it is still open, as the user does in AutoCAD before quitting, so
 		/// that what the command stored in it is there at the next start.
 		/// </summary>
-		public static void SaveDrawing(AcadApplication pApp, string pDrawing)
+		private static void SaveDrawing(AcadApplication pApp, string pDrawing)
 		{
 			foreach (AcadDocument oDoc in pApp.Documents)
 			{
