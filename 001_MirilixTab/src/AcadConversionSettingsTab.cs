@@ -553,11 +553,11 @@ namespace Mirilix.Tab {
 		}
 
 		/// <summary>
-		/// Reads one value from the current user's registry key; returns an empty string, not
-		/// pDefault, when the key itself does not exist.
+		/// Reads one value from the current user's registry key; returns pDefault when the key
+		/// itself does not exist.
 		/// </summary>
 		private string GetGlobalSetting( string pKey, string pDefault ) {
-			string sReturnSetting = "";
+			string sReturnSetting = pDefault;
 			Microsoft.Win32.RegistryKey oKahuna =
 				Microsoft.Win32.Registry.CurrentUser.OpenSubKey( @"Software\Mirilix Software\Pushbutton PDF\AutoCAD" );
 			if( oKahuna != null ) {
