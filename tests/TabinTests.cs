@@ -137,6 +137,26 @@ namespace Mirilix.Tests
 		}
 
 		[Fact]
+		public void ClickingTheOrientationAlreadyShownKeepsThePaper()
+		{
+			PushbuttonPub pub = Start.Attach(Start.Drawing("Orientation"));
+			try
+			{
+				ATabin tab = Tabin(pub, "AcadPageSetupTab");
+				tab.LoadSettings();
+				ComboBox paper = Control<ComboBox>(tab, "comboBoxPaperSize");
+				paper.SelectedItem = paper.Items.Cast<Media>().First(m => m.MediaName == "ISO_A3_(420.00_x_297.00_MM)");
+				Assert.True(Control<RadioButton>(tab, "radioButtonLandscape").Checked);
+				tab.GetType().GetMethod("radioButtonLandscape_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tab, new object[] { null, EventArgs.Empty });
+				Assert.Equal("ISO_A3_(420.00_x_297.00_MM)", ((Media)paper.SelectedItem).MediaName);
+			}
+			finally
+			{
+				pub.ReleaseNativeApp();
+			}
+		}
+
+		[Fact]
 		public void AStampIsOnThePageOfItsLayoutOnlyAndNoneStampsNothing()
 		{
 			PushbuttonPub pub = Start.Attach(Start.Drawing("Stamped"));

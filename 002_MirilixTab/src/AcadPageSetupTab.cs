@@ -371,6 +371,9 @@ namespace Mirilix.Tab
 		{
 			Mirilix.SDK.Media media = (Mirilix.SDK.Media)comboBoxPaperSize.Items[comboBoxPaperSize.SelectedIndex];
 
+			if ((media.Width > media.Height) == radioButtonLandscape.Checked)
+				return;
+
 			foreach (Mirilix.SDK.Media opt in comboBoxPaperSize.Items)
 			{
 				if (opt.Width == media.Height && opt.Height == media.Width)
