@@ -1018,7 +1018,7 @@ namespace Mirilix.ZenroRel
 					return mediaList;
 				
 				// Get Ticks
-				long lTicks = pAcadNativeDoc.AcadPluginPtr.PmpTicks();
+				long lTicks = (pAcadNativeDoc != null) ? pAcadNativeDoc.AcadPluginPtr.PmpTicks() : 0;
 				long lRegTicks = 0;
 
 				// Try to Read From Registry
@@ -1083,7 +1083,7 @@ namespace Mirilix.ZenroRel
 				// Could not read from registry, try to read from AcadDoc
 				bool bBypass = false;
 				string sOldActiveConfig = "";
-				AcadLayout pLayout = pAcadNativeDoc.AcadDoc.ModelSpace.Layout;
+				AcadLayout pLayout = (pAcadNativeDoc != null) ? pAcadNativeDoc.AcadDoc.ModelSpace.Layout : null;
 				try
 				{
 					// The AutoCAD preference switch must succeed before the temporary printer is
@@ -1094,7 +1094,7 @@ namespace Mirilix.ZenroRel
 						sOldActiveConfig = pLayout.ConfigName;
 						Set(CONFIG_NAME, pAcadNativeDoc.AcadPluginPtr.GetMirilixPrinter(1200));
 						if (!SetLayoutPlotterName(pLayout, pAcadNativeDoc.AcadPluginPtr.GetAutocadVersion()))
-							return null;
+							throw new InvalidOperationException("Could not set plotter name: " + GetString(CONFIG_NAME));
 						PushbuttonPub.log.Log(null, "Read media values from PC3 file!");
 						string[] rgsMediaNameArray = (string[])(pLayout.GetCanonicalMediaNames());
 
