@@ -103,7 +103,7 @@ namespace Mirilix.SDK
                 result = ((bool)value) ? 1 : 0;
             }
             else
-                result = (double)value;
+                result = Convert.ToDouble(value);
 
             return result;
         }
