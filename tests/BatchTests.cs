@@ -64,6 +64,25 @@ namespace Mirilix.Tests
 		}
 
 		[Fact]
+		public void AllLayoutsOfTheActiveDrawingWithTheGlobalSetupLeaveItsOwnSetup()
+		{
+			string active = Start.Drawing("Plans");
+			PushbuttonPub pub = Attach(active);
+			try
+			{
+				BatchCommandManager batch = pub.Batch;
+				BatchCommand plot = batch.PlotDoc(1, Row(active), "All Layouts", "Global", null);
+				batch.ProcessCommands(false);
+				Assert.Equal(BatchCommandState.CMD_FINISH, plot.CommandState);
+				Assert.Equal(pbPageSetupTypeEnu.pbNativePageSetup, pub.Plugin.GetActiveDoc().PageSetup.PageSetupType);
+			}
+			finally
+			{
+				pub.ReleaseNativeApp();
+			}
+		}
+
+		[Fact]
 		public void AnAuditQueuedTwiceIsRefusedAndASaveWithNothingPlottedFails()
 		{
 			string active = Start.Drawing("Plans");

@@ -327,7 +327,9 @@ namespace Mirilix.SDK.Batch
 									{
 										apd_result = aDoc.PlotLayoutToPubDoc(ref m_PubDoc, layoutName, jobFile, lineQuality, bSilentPlot);
 										lRetval &= apd_result == AddToPubDocResultEnu.pbAddToPubDocSuccessful;
-									}								
+									}
+									// put back this layout's page setup before the next switch overwrites the saved values
+									lRetval &= PageSetupRestore();
 									if (!lRetval)
 									{
 										break;
@@ -383,7 +385,7 @@ namespace Mirilix.SDK.Batch
 				// it, and it is then closed again without saving.
 				if (aDoc != null && aDoc.IsActive)
 				{
-					OnDocOpen(aDoc.FullName);
+					OnDocOpen(m_Command.FileName);
 				}
 				else
 				{
@@ -394,8 +396,9 @@ namespace Mirilix.SDK.Batch
 					aDoc = openDocX(m_Command.FileName);
 					aDoc.CloseDoc(false);
 				}
-                // OnDocOpen reports failure only by setting CMD_ERROR, so the state is read here.
-                return !(m_Command.CommandState == RIDA_BatchCommandState.CMD_ERROR);
+                // OnDocOpen moves the state to CMD_PROCESSING when it plots and reports failure by
+                // setting CMD_ERROR, so the state is read here.
+                return m_Command.CommandState == RIDA_BatchCommandState.CMD_PROCESSING;
             }
             catch (System.Exception err)
             {
