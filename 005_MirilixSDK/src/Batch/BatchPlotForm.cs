@@ -2089,6 +2089,8 @@ namespace Mirilix.SDK.Batch
 			{
 				lvItem = (BatchLVItem)(listView.SelectedItems[0]);
 			}
+			if (lvItem == null)
+				return;
 			switch (m_iDblColumnIndex)
 			{
 				case 0:
