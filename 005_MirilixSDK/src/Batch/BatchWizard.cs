@@ -619,6 +619,7 @@ namespace Mirilix.SDK.Batch
 				textBoxPDFFile.Text        = PDFFILE_ONE_PER_CAD;
 				textBoxPDFFile.Enabled     = false;
 				radioButtonPDFDirUseSourceDir.Enabled = true;
+				checkBoxPDFDirCopySourceTree.Enabled  = (!radioButtonOnePDF.Checked && checkBoxSourceIncludeDir.Checked);
 			}
 		}
 
@@ -634,6 +635,7 @@ namespace Mirilix.SDK.Batch
 				textBoxPDFFile.Text        = PDFFILE_ONE_PER_LAYOUT;
 				textBoxPDFFile.Enabled     = false;
 				radioButtonPDFDirUseSourceDir.Enabled = true;
+				checkBoxPDFDirCopySourceTree.Enabled  = (!radioButtonOnePDF.Checked && checkBoxSourceIncludeDir.Checked);
 			}
 		}
 
@@ -667,7 +669,7 @@ namespace Mirilix.SDK.Batch
 			// Same PDF filename to be used
 			if (radioButtonOnePDF.Checked)
 			{
-				string sOutputFile = textBoxPDFDir.Text+"\\"+textBoxPDFFile.Text;
+				string sOutputFile = textBoxPDFDir.Text+"\\"+Path.GetFileNameWithoutExtension(textBoxPDFFile.Text)+".pdf";
 				if (File.Exists(sOutputFile))
 				{
 					if (MessageBox.Show(	"File \"" + sOutputFile + "\" already exists!  Press 'OK' to continue.",
