@@ -187,7 +187,7 @@ namespace Mirilix.SDK.Batch
 
 		public void Write(double pDbl) 
 		{
-			WriteData(pDbl.ToString());
+			WriteData(pDbl.ToString(System.Globalization.CultureInfo.InvariantCulture));
 		}
 
 		public void WriteLn()
