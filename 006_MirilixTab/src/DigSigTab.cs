@@ -4,6 +4,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Resources;
+using System.Globalization;
 
 using Mirilix.SDK;
 
@@ -104,10 +105,10 @@ namespace Mirilix.Tab
 						DigSig oDigSig = (DigSig)this.listView.Items.Add( new DigSig() );
 						oDigSig.Name = aDigSigs[i++];
 						oDigSig.Description = aDigSigs[i++];
-						oDigSig.X1 = double.Parse(aDigSigs[i++]);
-						oDigSig.Y1 = double.Parse(aDigSigs[i++]);
-						oDigSig.X2 = double.Parse(aDigSigs[i++]);
-						oDigSig.Y2 = double.Parse(aDigSigs[i++]);
+						oDigSig.X1 = ParseCoordinate(aDigSigs[i++]);
+						oDigSig.Y1 = ParseCoordinate(aDigSigs[i++]);
+						oDigSig.X2 = ParseCoordinate(aDigSigs[i++]);
+						oDigSig.Y2 = ParseCoordinate(aDigSigs[i++]);
 						oDigSig.Layout = aDigSigs[i++];
 					}
 				}
@@ -158,10 +159,10 @@ namespace Mirilix.Tab
 					// back seven strings at a time.
 					aDigSigs.Add(oDigSig.Name);
 					aDigSigs.Add(oDigSig.Description);
-					aDigSigs.Add(oDigSig.X1.ToString());
-					aDigSigs.Add(oDigSig.Y1.ToString());
-					aDigSigs.Add(oDigSig.X2.ToString());
-					aDigSigs.Add(oDigSig.Y2.ToString());
+					aDigSigs.Add(oDigSig.X1.ToString(CultureInfo.InvariantCulture));
+					aDigSigs.Add(oDigSig.Y1.ToString(CultureInfo.InvariantCulture));
+					aDigSigs.Add(oDigSig.X2.ToString(CultureInfo.InvariantCulture));
+					aDigSigs.Add(oDigSig.Y2.ToString(CultureInfo.InvariantCulture));
 					aDigSigs.Add(oDigSig.Layout);
 				}
 				m_oPlugin.GetActiveDoc().SetNativeData("DigSigs", (string[])aDigSigs.ToArray(typeof(string)));
@@ -280,6 +281,16 @@ namespace Mirilix.Tab
 			// MultiSelect is off, so index 0 is the only selection.
 			this.listView.Items.RemoveAt(this.listView.SelectedIndices[0]);
 			ProcessSettings();
+		}
+
+		private static double ParseCoordinate(string pValue)
+		{
+			double dValue;
+			if (double.TryParse(pValue, NumberStyles.Float, CultureInfo.InvariantCulture, out dValue))
+			{
+				return dValue;
+			}
+			return double.Parse(pValue);
 		}
 		#endregion Methods
 		
