@@ -111,7 +111,9 @@ namespace AutoCAD
                 try
                 {
                     // If no handler has been added yet, or the last one has already been removed,
-                    // m_aEventSinkHelpers is null here and reading Count throws.
+                    // m_aEventSinkHelpers is null here and the removal is ignored.
+                    if (null == m_aEventSinkHelpers)
+                        return;
                     int len = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < len; i++)
                     {
