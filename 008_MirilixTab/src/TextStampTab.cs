@@ -85,7 +85,7 @@ namespace Mirilix.Tab
 			if (comboBoxStamps.SelectedIndex == 0) return;
 			// Index 0 of the layout list is "All Layouts", so the stamp goes on every sheet.
 			// Otherwise only the sheet whose name matches the saved selection gets it.
-			if ((comboBoxLayoutTab.SelectedIndex == 0) || (comboBoxLayoutTab.SelectedItem.ToString() == pSheetName))
+			if ((comboBoxLayoutTab.SelectedIndex == 0) || ((comboBoxLayoutTab.SelectedItem != null) && (comboBoxLayoutTab.SelectedItem.ToString() == pSheetName)))
 			{
 				try
 				{
