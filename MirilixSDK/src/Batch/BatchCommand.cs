@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using RIDA_BatchCommandEnum = Mirilix.SDK.Batch.BatchCommandEnum;
-using RIDA_BatchCommandState = Mirilix.SDK.Batch.BatchCommandState;
 
 namespace Mirilix.SDK.Batch
 {
@@ -24,8 +22,8 @@ namespace Mirilix.SDK.Batch
 		const string BATCH_CANCEL_STR = "Cancel";
 		const string BATCH_ERROR_STR = "Error";
 
-		private BatchCommandEnum m_Command = RIDA_BatchCommandEnum.BATCH_NOTHING;
-		private BatchCommandState m_State = RIDA_BatchCommandState.CMD_IDLE;
+		private BatchCommandEnum m_Command = BatchCommandEnum.BATCH_NOTHING;
+		private BatchCommandState m_State = BatchCommandState.CMD_IDLE;
 		/// <summary>
 		/// Carries the ID given to PlotDoc and SaveAsPDF so a save step can be matched to the plot
 		/// step that built the combined document; open, audit and close commands keep 0.
@@ -58,8 +56,8 @@ namespace Mirilix.SDK.Batch
 
 		public BatchCommand()
 		{
-            m_Command = RIDA_BatchCommandEnum.BATCH_NOTHING;
-            m_State = RIDA_BatchCommandState.CMD_IDLE;
+            m_Command = BatchCommandEnum.BATCH_NOTHING;
+            m_State = BatchCommandState.CMD_IDLE;
             m_ID = 0;
             m_FileName = "";
             m_SValue1 = "";
@@ -192,22 +190,22 @@ namespace Mirilix.SDK.Batch
 			string str = "";
 			switch(m_Command)
 			{
-				case(RIDA_BatchCommandEnum.BATCH_OPEN):
+				case(BatchCommandEnum.BATCH_OPEN):
 					str = BATCH_OPEN_STR;
 					break;
-				case(RIDA_BatchCommandEnum.BATCH_CLOSE):
+				case(BatchCommandEnum.BATCH_CLOSE):
 					str = BATCH_CLOSE_STR;
 					break;
-				case(RIDA_BatchCommandEnum.BATCH_AUDIT):
+				case(BatchCommandEnum.BATCH_AUDIT):
 					str = BATCH_AUDIT_STR;
 					break;
-                case (RIDA_BatchCommandEnum.BATCH_PLOT_DOC):
+                case (BatchCommandEnum.BATCH_PLOT_DOC):
 					str = BATCH_PLOT_DOC_STR;
 					break;
-                case (RIDA_BatchCommandEnum.BATCH_SAVE_PDF):
+                case (BatchCommandEnum.BATCH_SAVE_PDF):
 					str = BATCH_SAVE_PDF_STR;
 					break;
-                case (RIDA_BatchCommandEnum.BATCH_NOTHING):
+                case (BatchCommandEnum.BATCH_NOTHING):
 					str = BATCH_NOTHING_STR;
 					break;
 			}
@@ -242,22 +240,22 @@ namespace Mirilix.SDK.Batch
             string str = "";
             switch (m_State)
             {
-                case (RIDA_BatchCommandState.CMD_IDLE):
+                case (BatchCommandState.CMD_IDLE):
                     str = BATCH_IDLE_STR;
                     break;
-                case (RIDA_BatchCommandState.CMD_START):
+                case (BatchCommandState.CMD_START):
                     str = BATCH_PROCESSING_STR;
                     break;
-                case (RIDA_BatchCommandState.CMD_PROCESSING):
+                case (BatchCommandState.CMD_PROCESSING):
                     str = BATCH_PROCESSING_STR;
                     break;
-                case (RIDA_BatchCommandState.CMD_FINISH):
+                case (BatchCommandState.CMD_FINISH):
                     str = BATCH_FINISH_STR;
                     break;
-                case (RIDA_BatchCommandState.CMD_CANCEL):
+                case (BatchCommandState.CMD_CANCEL):
                     str = BATCH_CANCEL_STR;
                     break;
-                case (RIDA_BatchCommandState.CMD_ERROR):
+                case (BatchCommandState.CMD_ERROR):
                     str = BATCH_ERROR_STR;
                     break;
             }

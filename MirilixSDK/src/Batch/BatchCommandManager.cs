@@ -5,8 +5,6 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Threading;
 
-using RIDA_BatchCommandEnum = Mirilix.SDK.Batch.BatchCommandEnum;
-using RIDA_BatchCommandState = Mirilix.SDK.Batch.BatchCommandState;
 
 namespace Mirilix.SDK.Batch
 {
@@ -133,7 +131,7 @@ namespace Mirilix.SDK.Batch
         }
 
         // return true if the command is already in the pending list
-        private Boolean InList(RIDA_BatchCommandEnum pCmd, string pStr, int pIndx)
+        private Boolean InList(BatchCommandEnum pCmd, string pStr, int pIndx)
         {
             try
             {
@@ -259,8 +257,8 @@ namespace Mirilix.SDK.Batch
 			// Only the plot command being processed, still in CMD_START, with this file (compared
 			// as full paths, whatever the directory separators) reacts; any other open event is
 			// ignored. Moving to CMD_PROCESSING below stops it running twice for the same command.
-			if (m_Command != null && m_Command.Command == RIDA_BatchCommandEnum.BATCH_PLOT_DOC &&
-				m_Command.CommandState == RIDA_BatchCommandState.CMD_START && Path.GetFullPath(pFileName) == Path.GetFullPath(m_Command.FileName))
+			if (m_Command != null && m_Command.Command == BatchCommandEnum.BATCH_PLOT_DOC &&
+				m_Command.CommandState == BatchCommandState.CMD_START && Path.GetFullPath(pFileName) == Path.GetFullPath(m_Command.FileName))
 			{
 				try
 				{
@@ -272,7 +270,7 @@ namespace Mirilix.SDK.Batch
 						lRetval = false;
 					}
 
-					m_Command.CommandState = RIDA_BatchCommandState.CMD_PROCESSING;
+					m_Command.CommandState = BatchCommandState.CMD_PROCESSING;
 
 					// These are getting passed as reference parameters. The PageSetupSwitch method sets the type of page setup to be used.
 					// This value is passed down to the PlotLayout method below to determine what plot settings to apply to the document before plotting.
@@ -369,7 +367,7 @@ namespace Mirilix.SDK.Batch
 				{
 					// Errors come back to processPlotDoc only through this state, since an event
 					// handler cannot return a value.
-					m_Command.CommandState = RIDA_BatchCommandState.CMD_ERROR;
+					m_Command.CommandState = BatchCommandState.CMD_ERROR;
 				}
 			}
 		}
@@ -398,7 +396,7 @@ namespace Mirilix.SDK.Batch
 				}
                 // OnDocOpen moves the state to CMD_PROCESSING when it plots and reports failure by
                 // setting CMD_ERROR, so the state is read here.
-                return m_Command.CommandState == RIDA_BatchCommandState.CMD_PROCESSING;
+                return m_Command.CommandState == BatchCommandState.CMD_PROCESSING;
             }
             catch (System.Exception err)
             {
@@ -517,10 +515,10 @@ namespace Mirilix.SDK.Batch
 			{
 				// An audit for a file that is already queued for audit is not added again, and the
 				// method returns null. The other Add methods allow duplicates.
-				if(!InList(RIDA_BatchCommandEnum.BATCH_AUDIT, pFileName, 0))
+				if(!InList(BatchCommandEnum.BATCH_AUDIT, pFileName, 0))
 				{
 					BatchCommand newCommand = new BatchCommand ();
-					newCommand.Command = RIDA_BatchCommandEnum.BATCH_AUDIT;
+					newCommand.Command = BatchCommandEnum.BATCH_AUDIT;
 					newCommand.FileName = pFileName;
 					newCommand.BFlag = pSaveFile;
 					m_CmdQueue.Enqueue(newCommand);
@@ -545,7 +543,7 @@ namespace Mirilix.SDK.Batch
 			try
 			{
 				BatchCommand newCommand = new BatchCommand ();
-				newCommand.Command = RIDA_BatchCommandEnum.BATCH_OPEN;
+				newCommand.Command = BatchCommandEnum.BATCH_OPEN;
 				newCommand.FileName = pFileName;
 				m_CmdQueue.Enqueue(newCommand);
 				return newCommand;
@@ -569,7 +567,7 @@ namespace Mirilix.SDK.Batch
 			try
 			{
 				BatchCommand newCommand = new BatchCommand ();
-				newCommand.Command = RIDA_BatchCommandEnum.BATCH_CLOSE;
+				newCommand.Command = BatchCommandEnum.BATCH_CLOSE;
 				newCommand.FileName = pFileName;
 				newCommand.BFlag = pSaveFile;
 				m_CmdQueue.Enqueue(newCommand);
@@ -597,7 +595,7 @@ namespace Mirilix.SDK.Batch
 			try
 			{
 				BatchCommand newCommand = new BatchCommand ();
-				newCommand.Command = RIDA_BatchCommandEnum.BATCH_PLOT_DOC;
+				newCommand.Command = BatchCommandEnum.BATCH_PLOT_DOC;
 				newCommand.ID = pID;
 				newCommand.FileName = pFileName;
 				newCommand.SValue1 = pLayoutName;
@@ -625,7 +623,7 @@ namespace Mirilix.SDK.Batch
             try
             {
                 BatchCommand newCommand = new BatchCommand();
-                newCommand.Command = RIDA_BatchCommandEnum.BATCH_SAVE_PDF;
+                newCommand.Command = BatchCommandEnum.BATCH_SAVE_PDF;
                 newCommand.ID = pID;
                 newCommand.FileName = pFileName;
                 m_CmdQueue.Enqueue(newCommand);
@@ -717,7 +715,7 @@ namespace Mirilix.SDK.Batch
                     }
 
 					m_Command = (BatchCommand) m_CmdQueue.Dequeue();
-					m_Command.CommandState = RIDA_BatchCommandState.CMD_START;
+					m_Command.CommandState = BatchCommandState.CMD_START;
                     if (pShowProcess)
                     {
 						if (doContinue)
@@ -731,36 +729,36 @@ namespace Mirilix.SDK.Batch
 						{
 							switch(m_Command.Command)
 							{
-								case(RIDA_BatchCommandEnum.BATCH_OPEN):
+								case(BatchCommandEnum.BATCH_OPEN):
 									bSuccess = processOpen();
 									break;
-								case(RIDA_BatchCommandEnum.BATCH_CLOSE):
+								case(BatchCommandEnum.BATCH_CLOSE):
 									bSuccess = closeDocX();
 									break;
-								case(RIDA_BatchCommandEnum.BATCH_AUDIT):
+								case(BatchCommandEnum.BATCH_AUDIT):
 									bSuccess = processAudit();
 									break;
-								case(RIDA_BatchCommandEnum.BATCH_PLOT_DOC):
+								case(BatchCommandEnum.BATCH_PLOT_DOC):
 									bSuccess = processPlotDoc();
 									break;
-                                case (RIDA_BatchCommandEnum.BATCH_SAVE_PDF):
+                                case (BatchCommandEnum.BATCH_SAVE_PDF):
                                     bSuccess = processSavePDF();
                                     break;
 							}
 							// Success needs both the return value and a state that is not
 							// CMD_ERROR, because plotting reports errors through the state.
-							if (bSuccess && m_Command.CommandState != RIDA_BatchCommandState.CMD_ERROR)
+							if (bSuccess && m_Command.CommandState != BatchCommandState.CMD_ERROR)
 							{
-								m_Command.CommandState = RIDA_BatchCommandState.CMD_FINISH;
+								m_Command.CommandState = BatchCommandState.CMD_FINISH;
 							}
 							else
 							{
-								m_Command.CommandState = RIDA_BatchCommandState.CMD_ERROR;
+								m_Command.CommandState = BatchCommandState.CMD_ERROR;
 							}	
 						}
 						else
 						{
-							m_Command.CommandState = RIDA_BatchCommandState.CMD_CANCEL;
+							m_Command.CommandState = BatchCommandState.CMD_CANCEL;
 						}
 					}
 					catch(System.Exception err)
