@@ -558,13 +558,13 @@ namespace Mirilix.Tab {
 		/// </summary>
 		private string GetGlobalSetting( string pKey, string pDefault ) {
 			string sReturnSetting = pDefault;
-			Microsoft.Win32.RegistryKey oKahuna =
+			Microsoft.Win32.RegistryKey oRegKey =
 				Microsoft.Win32.Registry.CurrentUser.OpenSubKey( @"Software\Mirilix Software\Pushbutton PDF\AutoCAD" );
-			if( oKahuna != null ) {
+			if( oRegKey != null ) {
 				// The cast assumes the value is a string; a value of another registry type would
 				// throw here.
-				sReturnSetting = ( string )oKahuna.GetValue( pKey, pDefault );
-				oKahuna.Close();
+				sReturnSetting = ( string )oRegKey.GetValue( pKey, pDefault );
+				oRegKey.Close();
 			}
 			return sReturnSetting;
 		}
@@ -574,11 +574,11 @@ namespace Mirilix.Tab {
 		/// key already existing.
 		/// </summary>
 		private void SetGlobalSetting( string pKey, string pValue ) {
-			Microsoft.Win32.RegistryKey oKahuna =
+			Microsoft.Win32.RegistryKey oRegKey =
 				Microsoft.Win32.Registry.CurrentUser.CreateSubKey( @"Software\Mirilix Software\Pushbutton PDF\AutoCAD" );
-			if( oKahuna != null ) {
-				oKahuna.SetValue( pKey, pValue );
-				oKahuna.Close();
+			if( oRegKey != null ) {
+				oRegKey.SetValue( pKey, pValue );
+				oRegKey.Close();
 			}
 		}
 	}
