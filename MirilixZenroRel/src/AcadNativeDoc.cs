@@ -1072,7 +1072,6 @@ namespace Mirilix.ZenroRel
             {
                 if (m_oAcadDoc != null)
                 {
-                    Type = null;
                     // Keys are prefixed "BBSI_". SetNativeData uses the same prefix as the XData
                     // app name.
                     String sKey = "BBSI_" + pKey;
@@ -1080,9 +1079,7 @@ namespace Mirilix.ZenroRel
                     string[] sRet = null;
 
                     AcadDictionaries oDicts = AcadDoc.Dictionaries;
-                    string t1 = sKey;
-                    object o1 = null;
-                    oDicts.GetXData(t1, out o1, out Datavar);
+                    oDicts.GetXData(sKey, out Type, out Datavar);
 
                     if (Datavar != null)
                     {

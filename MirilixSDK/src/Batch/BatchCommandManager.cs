@@ -246,7 +246,7 @@ namespace Mirilix.SDK.Batch
             }
             catch (System.Exception err)
             {
-                PushbuttonPub.log.Err((string)CLASS_NAME+"processAudit()", null, err);
+                PushbuttonPub.log.Err(CLASS_NAME+"processAudit()", null, err);
             }
 			return false;
 		}
@@ -400,7 +400,7 @@ namespace Mirilix.SDK.Batch
             }
             catch (System.Exception err)
             {
-                PushbuttonPub.log.Err((string)CLASS_NAME+"processPlotDoc()", null, err);
+                PushbuttonPub.log.Err(CLASS_NAME+"processPlotDoc()", null, err);
             }
             return false;
 		}
