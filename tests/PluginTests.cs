@@ -37,7 +37,10 @@ namespace Mirilix.Tests
             string raw;
             string pdf = CreatePdf("1", "1", out raw);
             Assert.Contains("Pages:           2", Start.Run("pdfinfo", "\"" + pdf + "\""));
-            Assert.Contains("SHEET:", Start.Run("pdfinfo", "-custom \"" + pdf + "\""));
+            string custom = Start.Run("pdfinfo", "-custom \"" + pdf + "\"");
+            Assert.Contains("SHEET:", custom);
+            // SCALE is a constant attribute of the title block.
+            Assert.Contains("SCALE:", custom);
             Assert.Contains("GENERAL NOTES", Start.Run("pdftotext", "\"" + pdf + "\" -"));
             // The text SPECIFICATION stands at 7..9.6 in, 7.3..7.6 in on Layout1.
             Match link = Regex.Match(raw, @"/Rect\s*\[\s*([\d.]+)\s+([\d.]+)\s+([\d.]+)\s+([\d.]+)\s*\][^>]*/URI\s*\(http://example.com/spec\)");

@@ -103,5 +103,11 @@ namespace AutoCAD
 		[DispId(1298)]
 		[return: MarshalAs(UnmanagedType.Struct)]
 		object IntersectWith([In, MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In] AcExtendOption option);
+
+		[DispId(8)]
+		string TagString { get; }
+
+		[DispId(11)]
+		string TextString { get; }
 	}
 }

@@ -138,6 +138,12 @@ namespace AutoCAD
 		[DispId(1298)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern object IntersectWith([MarshalAs(UnmanagedType.IDispatch), In] object IntersectObject, [In] AcExtendOption option);
+
+		[DispId(8)]
+		public virtual extern string TagString { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+
+		[DispId(11)]
+		public virtual extern string TextString { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
 	}
 
 	// AutoCAD.AcadAttributeReferenceClass

@@ -626,7 +626,7 @@ namespace Mirilix.ZenroRel
                                     }
                                 }
                                 AttObjs = (object[])oEnt.GetConstantAttributes();
-                                foreach (AutoCAD.AcadAttributeReference ConstAttObj in AttObjs)
+                                foreach (AutoCAD.AcadAttribute ConstAttObj in AttObjs)
                                 {
                                     if (ConstAttObj.TextString != "")
                                     {

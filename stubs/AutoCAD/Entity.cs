@@ -45,7 +45,7 @@ namespace AutoCADStandIn
 	/// <summary>A block reference: the entity with Name (the block) holding &lt;attribute TagString TextString Box Constant/&gt; elements.</summary>
 	public class BlockReference : Entity
 	{
-		private readonly List<AttributeReference> m_oAttributes = new List<AttributeReference>();
+		private readonly List<Attribute> m_oAttributes = new List<Attribute>();
 
 		internal override string[] Stored
 		{
@@ -57,7 +57,7 @@ namespace AutoCADStandIn
 			get { return m_oAttributes.Count > 0; }
 		}
 
-		internal IEnumerable<AttributeReference> Attributes
+		internal IEnumerable<Attribute> Attributes
 		{
 			get { return m_oAttributes; }
 		}
@@ -77,7 +77,7 @@ namespace AutoCADStandIn
 			base.Read(pXml);
 			foreach (XElement x in pXml.Elements("attribute"))
 			{
-				AttributeReference oAttribute = new AttributeReference();
+				Attribute oAttribute = (bool?)x.Attribute("Constant") == true ? new Attribute() : new AttributeReference();
 				oAttribute.Read(x);
 				m_oAttributes.Add(oAttribute);
 			}
@@ -91,11 +91,12 @@ namespace AutoCADStandIn
 		}
 	}
 
-	public class AttributeReference : Entity
+	/// <summary>An attribute definition, as a block reference's constant attributes are.</summary>
+	public class Attribute : Entity
 	{
-		internal AttributeReference()
+		internal Attribute()
 		{
-			ObjectName = "AcDbAttribute";
+			ObjectName = "AcDbAttributeDefinition";
 		}
 
 		internal override string[] Stored
@@ -106,6 +107,14 @@ namespace AutoCADStandIn
 		public string TagString { get; set; }
 
 		public bool Constant { get; set; }
+	}
+
+	public class AttributeReference : Attribute
+	{
+		internal AttributeReference()
+		{
+			ObjectName = "AcDbAttribute";
+		}
 	}
 
 	public class Hyperlinks : Items<Hyperlink>
