@@ -1,6 +1,7 @@
 using System.Collections;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Xml.Linq;
 using Mirilix.SDK;
 using Xunit;
@@ -77,6 +78,29 @@ namespace Mirilix.Tests
                 ANativeDoc doc = pub.Plugin.GetActiveDoc();
                 Assert.True(doc.PageSetup.Initialize(doc, pbPageSetupTypeEnu.pbGlobalPageSetup));
                 Assert.Equal(A4, doc.PageSetup.GetString("CanonicalMediaName"));
+            }
+            finally
+            {
+                pub.ReleaseNativeApp();
+            }
+        }
+
+        [Fact]
+        public void ASilentPlotOfAViewThatIsGoneFailsWithoutAMessage()
+        {
+            string drawing = Start.Drawing("Silent");
+            PushbuttonPub pub = Start.Attach(drawing);
+            try
+            {
+                ANativeDoc doc = pub.Plugin.GetActiveDoc();
+                doc.PageSetup.Set("UsePageSetup", 1);
+                doc.PageSetup.Set("PlotType", 3);
+                doc.PageSetup.Set("ViewToPlot", "GONE");
+                PubDoc pubDoc = new PubDoc();
+                // A message box would wait for a user whom a silent run does not have.
+                Task<AddToPubDocResultEnu> plot = Task.Run(() => doc.PlotLayoutToPubDoc(ref pubDoc, "Layout1", "Graphics [600 dpi]", 600, true));
+                Assert.True(plot.Wait(20000), "the silent plot waits for a user");
+                Assert.Equal(AddToPubDocResultEnu.pbAcadSetViewFailed, plot.Result);
             }
             finally
             {

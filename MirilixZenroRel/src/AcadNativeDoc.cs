@@ -241,9 +241,9 @@ namespace Mirilix.ZenroRel
                         case -1: nReturn = AddToPubDocResultEnu.pbRuntimeError; goto ExitLabel;
                         case -2: nReturn = AddToPubDocResultEnu.pbUserCancelled; goto ExitLabel;
                         case -4: if (!Silent) { AcadPlugin.MsgBox("MSG_ERR_FAILED_NO_PLOTTERS"); } nReturn = AddToPubDocResultEnu.pbAcadSetPlotterFailed; goto ExitLabel;
-                        case -5: AcadPlugin.MsgBox("MSG_ERR_MEDIA_NO_EXIST"); nReturn = AddToPubDocResultEnu.pbAcadSetMediaFailed; goto ExitLabel;
-                        case -6: AcadPlugin.MsgBox("MSG_ERR_VIEW_NOT_LAYOUT"); nReturn = AddToPubDocResultEnu.pbAcadSetViewFailed; goto ExitLabel;
-                        case -7: AcadPlugin.MsgBox("MSG_ERR_VIEW_NOT_EXIST"); nReturn = AddToPubDocResultEnu.pbAcadSetViewFailed; goto ExitLabel;
+                        case -5: if (!Silent) { AcadPlugin.MsgBox("MSG_ERR_MEDIA_NO_EXIST"); } nReturn = AddToPubDocResultEnu.pbAcadSetMediaFailed; goto ExitLabel;
+                        case -6: if (!Silent) { AcadPlugin.MsgBox("MSG_ERR_VIEW_NOT_LAYOUT"); } nReturn = AddToPubDocResultEnu.pbAcadSetViewFailed; goto ExitLabel;
+                        case -7: if (!Silent) { AcadPlugin.MsgBox("MSG_ERR_VIEW_NOT_EXIST"); } nReturn = AddToPubDocResultEnu.pbAcadSetViewFailed; goto ExitLabel;
                     }
 
                     // Determine page size from layout
