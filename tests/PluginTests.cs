@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Text.RegularExpressions;
+using Microsoft.Win32;
 using Mirilix.SDK;
 using Xunit;
 
@@ -71,6 +72,23 @@ namespace Mirilix.Tests
                 doc.CloseDoc(true);
                 doc = pub.Plugin.OpenDoc(drawing);
                 Assert.Equal(new string[] { "a", "b c" }, doc.GetNativeData("Test"));
+            }
+            finally
+            {
+                pub.ReleaseNativeApp();
+            }
+        }
+
+        [Fact]
+        public void ThePluginStartsWhenTheSettingsFolderIsNotInstalled()
+        {
+            string drawing = Start.Drawing("NoSettings");
+            Host.Program.Install(Start.Folder);
+            Registry.LocalMachine.OpenSubKey(@"Software\Mirilix Software\Pushbutton PDF\AutoCAD", true).DeleteValue("SettingsFolder");
+            PushbuttonPub pub = new PushbuttonPub();
+            try
+            {
+                Assert.Equal(pbResult.pbSuccess, pub.SetNativeApp("AutoCAD", Host.Program.StartAutoCAD(drawing)));
             }
             finally
             {

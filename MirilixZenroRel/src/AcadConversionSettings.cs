@@ -77,12 +77,16 @@ namespace Mirilix.ZenroRel
 
             // now get the path to our settings from the local machine key.
 			regKey = Registry.LocalMachine.OpenSubKey( PBPDF_ACAD_SETTINGS_KEY );
-			string path = (string) regKey.GetValue( "SettingsFolder" );
-			regKey.Close();
+			string path = null;
+			if ( regKey != null )
+			{
+				path = (string) regKey.GetValue( "SettingsFolder" );
+				regKey.Close();
+			}
 
             // get all the job options files from the settings folder
-            // as possible values for the job options to use.
-            string [] jobOptions = System.IO.Directory.GetFiles( path, "*.joboptions" );
+            // as possible values for the job options to use (none without the folder).
+            string [] jobOptions = path != null ? System.IO.Directory.GetFiles( path, "*.joboptions" ) : new string[0];
             ArrayList jobOptItems = new ArrayList();
 
             foreach ( string s in jobOptions )
